@@ -1,0 +1,28 @@
+using Android.OS;
+using Android.Content;
+using Android.Views;
+using Android.Support.V4.App;
+using Android.Util;
+
+namespace GalroRio
+{
+    /// <summary>
+    /// Fragment that only inflates the home layout.
+    /// </summary>
+    public class FragmentHome : Android.Support.V4.App.Fragment
+    {
+        // The onCreateView method is called when the Fragment instance is ready to create its view hierarchy
+        public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+        {
+            // Inflate the layout for this fragment
+            View view = inflater.Inflate(Resource.Layout.FragmentHome, container, false);
+            return view;
+        }
+
+        // This method is called when the fragment is first created.
+        public override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+        }
+    }
+}
