@@ -52,7 +52,7 @@ namespace GalroRio
             
             try
             {
-                App.Current.LocationService.StopLocationUpdates();
+                AppDelegate.LocationService.StopLocationUpdates();
             }
             catch (Exception E)
             {
@@ -65,7 +65,7 @@ namespace GalroRio
         
             try
             {
-                App.Current.LocationService.StartLocationUpdates();
+                AppDelegate.LocationService.StartLocationUpdates();
             }
             catch (Exception E)
             {

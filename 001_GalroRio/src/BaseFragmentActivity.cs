@@ -87,7 +87,7 @@ namespace GalroRio
             base.OnPause();
             try
             {
-                App.Current.LocationService.StopLocationUpdates();
+                AppDelegate.LocationService.StopLocationUpdates();
             }
             catch (Exception E)
             {
@@ -99,7 +99,7 @@ namespace GalroRio
             base.OnResume();
             try
             {
-                App.Current.LocationService.StartLocationUpdates();
+                AppDelegate.LocationService.StartLocationUpdates();
             }
             catch (Exception E)
             {

@@ -15,8 +15,6 @@ using Android.Media;
 using Android.Text;
 using Android.Text.Method;
 using QuaraNix;
-using GalroRio.Android;
-using QuaraNix.ServiceComuneMilano;
 
 namespace GalroRio
 {

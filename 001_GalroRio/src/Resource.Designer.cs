@@ -652,7 +652,19 @@ public static void UpdateIdValues() {
 			// aapt resource value: 0x7f02007b
 			public const int x = 2130837627;
 			
-			static Drawable() {
+						// aapt resource value: 0x7f020080
+			public const int DefaultImage = 2130837632;
+			
+			// aapt resource value: 0x7f020081
+			public const int back = 2130837633;
+			
+			// aapt resource value: 0x7f020082
+			public const int btn_xbg_white = 2130837634;
+			
+			// aapt resource value: 0x7f020083
+			public const int transfrect = 2130837635;
+			
+static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
 			
@@ -1148,7 +1160,289 @@ public static void UpdateIdValues() {
 			// aapt resource value: 0x7f05007a
 			public const int widget28 = 2131034234;
 			
-			static Id() {
+						// aapt resource value: 0x7f0500a2
+			public const int Apertura = 2131034274;
+			
+			// aapt resource value: 0x7f0500a3
+			public const int AppInfoPager = 2131034275;
+			
+			// aapt resource value: 0x7f0500a5
+			public const int ETcognome = 2131034277;
+			
+			// aapt resource value: 0x7f0500a6
+			public const int ETemail = 2131034278;
+			
+			// aapt resource value: 0x7f0500a7
+			public const int ETnome = 2131034279;
+			
+			// aapt resource value: 0x7f0500a8
+			public const int ETsegnalazione = 2131034280;
+			
+			// aapt resource value: 0x7f0500a9
+			public const int ETtelefono = 2131034281;
+			
+			// aapt resource value: 0x7f0500aa
+			public const int EditText1 = 2131034282;
+			
+			// aapt resource value: 0x7f0500ab
+			public const int Email = 2131034283;
+			
+			// aapt resource value: 0x7f0500ac
+			public const int Fax = 2131034284;
+			
+			// aapt resource value: 0x7f0500ad
+			public const int FragmentCategorie = 2131034285;
+			
+			// aapt resource value: 0x7f0500ae
+			public const int ImgSendTo = 2131034286;
+			
+			// aapt resource value: 0x7f0500af
+			public const int ImgShare = 2131034287;
+			
+			// aapt resource value: 0x7f0500b0
+			public const int Inevidenza = 2131034288;
+			
+			// aapt resource value: 0x7f0500b1
+			public const int MenuCategoriePopup = 2131034289;
+			
+			// aapt resource value: 0x7f0500b2
+			public const int MenuDettaglioPopup = 2131034290;
+			
+			// aapt resource value: 0x7f0500b3
+			public const int MenuMappePopup = 2131034291;
+			
+			// aapt resource value: 0x7f0500b4
+			public const int PVList = 2131034292;
+			
+			// aapt resource value: 0x7f0500b5
+			public const int Relativelayout1 = 2131034293;
+			
+			// aapt resource value: 0x7f0500b6
+			public const int ScrollViewMain = 2131034294;
+			
+			// aapt resource value: 0x7f0500b7
+			public const int SendButton = 2131034295;
+			
+			// aapt resource value: 0x7f0500b8
+			public const int appbtn = 2131034296;
+			
+			// aapt resource value: 0x7f0500b9
+			public const int bottom_firstButton = 2131034297;
+			
+			// aapt resource value: 0x7f0500ba
+			public const int bottom_secondButton = 2131034298;
+			
+			// aapt resource value: 0x7f0500bb
+			public const int bottom_thirdButton = 2131034299;
+			
+			// aapt resource value: 0x7f0500bc
+			public const int box1 = 2131034300;
+			
+			// aapt resource value: 0x7f0500bd
+			public const int boxwww = 2131034301;
+			
+			// aapt resource value: 0x7f0500be
+			public const int btalleg = 2131034302;
+			
+			// aapt resource value: 0x7f0500bf
+			public const int btnAltri = 2131034303;
+			
+			// aapt resource value: 0x7f0500c0
+			public const int btnCat = 2131034304;
+			
+			// aapt resource value: 0x7f0500c1
+			public const int btnElvavo = 2131034305;
+			
+			// aapt resource value: 0x7f0500c2
+			public const int btnMaps = 2131034306;
+			
+			// aapt resource value: 0x7f0500c3
+			public const int btnPiu = 2131034307;
+			
+			// aapt resource value: 0x7f0500c4
+			public const int btnPre = 2131034308;
+			
+			// aapt resource value: 0x7f0500c5
+			public const int btnSign = 2131034309;
+			
+			// aapt resource value: 0x7f0500c6
+			public const int btscatta = 2131034310;
+			
+			// aapt resource value: 0x7f0500c7
+			public const int btsendseg = 2131034311;
+			
+			// aapt resource value: 0x7f0500c8
+			public const int content_frame = 2131034312;
+			
+			// aapt resource value: 0x7f0500c9
+			public const int devider3 = 2131034313;
+			
+			// aapt resource value: 0x7f0500ca
+			public const int devider4 = 2131034314;
+			
+			// aapt resource value: 0x7f0500cb
+			public const int devider5 = 2131034315;
+			
+			// aapt resource value: 0x7f0500cc
+			public const int deviderfax = 2131034316;
+			
+			// aapt resource value: 0x7f0500cd
+			public const int fbsocialdevider = 2131034317;
+			
+			// aapt resource value: 0x7f0500ce
+			public const int foto = 2131034318;
+			
+			// aapt resource value: 0x7f0500cf
+			public const int foto_gallery = 2131034319;
+			
+			// aapt resource value: 0x7f0500d0
+			public const int frag_segnmap = 2131034320;
+			
+			// aapt resource value: 0x7f0500d1
+			public const int fragment = 2131034321;
+			
+			// aapt resource value: 0x7f0500d2
+			public const int fragment_commercio = 2131034322;
+			
+			// aapt resource value: 0x7f0500d3
+			public const int fragment_detail = 2131034323;
+			
+			// aapt resource value: 0x7f0500d4
+			public const int handler = 2131034324;
+			
+			// aapt resource value: 0x7f0500d5
+			public const int homepage = 2131034325;
+			
+			// aapt resource value: 0x7f0500d6
+			public const int imgBack = 2131034326;
+			
+			// aapt resource value: 0x7f0500d7
+			public const int imgFavorite = 2131034327;
+			
+			// aapt resource value: 0x7f0500d8
+			public const int imgItemIcon = 2131034328;
+			
+			// aapt resource value: 0x7f0500d9
+			public const int imgPV = 2131034329;
+			
+			// aapt resource value: 0x7f0500da
+			public const int imgphoto = 2131034330;
+			
+			// aapt resource value: 0x7f0500db
+			public const int imgpreview = 2131034331;
+			
+			// aapt resource value: 0x7f0500dc
+			public const int imgtitleMappa = 2131034332;
+			
+			// aapt resource value: 0x7f0500dd
+			public const int imgtitlePV = 2131034333;
+			
+			// aapt resource value: 0x7f0500de
+			public const int lab_title = 2131034334;
+			
+			// aapt resource value: 0x7f0500df
+			public const int linearLayoutTasti = 2131034335;
+			
+			// aapt resource value: 0x7f0500e0
+			public const int listView = 2131034336;
+			
+			// aapt resource value: 0x7f0500e1
+			public const int listView1 = 2131034337;
+			
+			// aapt resource value: 0x7f0500e2
+			public const int list_button = 2131034338;
+			
+			// aapt resource value: 0x7f0500e3
+			public const int logo = 2131034339;
+			
+			// aapt resource value: 0x7f0500e4
+			public const int lstViewPV = 2131034340;
+			
+			// aapt resource value: 0x7f0500e5
+			public const int mail = 2131034341;
+			
+			// aapt resource value: 0x7f0500e6
+			public const int map = 2131034342;
+			
+			// aapt resource value: 0x7f0500e7
+			public const int map_button = 2131034343;
+			
+			// aapt resource value: 0x7f0500e8
+			public const int mapbtn = 2131034344;
+			
+			// aapt resource value: 0x7f0500e9
+			public const int mapcontainer = 2131034345;
+			
+			// aapt resource value: 0x7f0500ea
+			public const int mapsbtn = 2131034346;
+			
+			// aapt resource value: 0x7f0500eb
+			public const int modify_button_commercio = 2131034347;
+			
+			// aapt resource value: 0x7f0500ec
+			public const int panorama_button = 2131034348;
+			
+			// aapt resource value: 0x7f0500ed
+			public const int photogallery = 2131034349;
+			
+			// aapt resource value: 0x7f0500ee
+			public const int scroll = 2131034350;
+			
+			// aapt resource value: 0x7f0500ef
+			public const int searchfield = 2131034351;
+			
+			// aapt resource value: 0x7f0500f0
+			public const int slidingDrawer = 2131034352;
+			
+			// aapt resource value: 0x7f0500f1
+			public const int testata = 2131034353;
+			
+			// aapt resource value: 0x7f0500f2
+			public const int title_command = 2131034354;
+			
+			// aapt resource value: 0x7f0500f3
+			public const int titolo = 2131034355;
+			
+			// aapt resource value: 0x7f0500f4
+			public const int titolosinistra = 2131034356;
+			
+			// aapt resource value: 0x7f0500f5
+			public const int twittersocialdevider = 2131034357;
+			
+			// aapt resource value: 0x7f0500f6
+			public const int txtDesc = 2131034358;
+			
+			// aapt resource value: 0x7f0500f7
+			public const int txtDetailDesc = 2131034359;
+			
+			// aapt resource value: 0x7f0500f8
+			public const int txtDetailTitle = 2131034360;
+			
+			// aapt resource value: 0x7f0500f9
+			public const int txtTestoDettaglio = 2131034361;
+			
+			// aapt resource value: 0x7f0500fa
+			public const int txtTitle = 2131034362;
+			
+			// aapt resource value: 0x7f0500fb
+			public const int txtdescrizione = 2131034363;
+			
+			// aapt resource value: 0x7f0500fc
+			public const int txtindirizzo = 2131034364;
+			
+			// aapt resource value: 0x7f0500fd
+			public const int txttitolo = 2131034365;
+			
+			// aapt resource value: 0x7f0500fe
+			public const int webDettaglioComune = 2131034366;
+			
+			// aapt resource value: 0x7f0500ff
+			public const int webPromo = 2131034367;
+			
+			// aapt resource value: 0x7f050100
+			public const int www = 2131034368;
+			
+static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
 			
@@ -1275,7 +1569,88 @@ public static void UpdateIdValues() {
 			// aapt resource value: 0x7f030026
 			public const int Slide = 2130903078;
 			
-			static Layout() {
+						// aapt resource value: 0x7f030027
+			public const int FragmentCommercio = 2130903079;
+			
+			// aapt resource value: 0x7f030028
+			public const int FragmentComune = 2130903080;
+			
+			// aapt resource value: 0x7f030029
+			public const int FragmentHome = 2130903081;
+			
+			// aapt resource value: 0x7f03002a
+			public const int ListItem2 = 2130903082;
+			
+			// aapt resource value: 0x7f03002b
+			public const int ListItem3 = 2130903083;
+			
+			// aapt resource value: 0x7f03002c
+			public const int ListItemPreferiti = 2130903084;
+			
+			// aapt resource value: 0x7f03002d
+			public const int ListaComune = 2130903085;
+			
+			// aapt resource value: 0x7f03002e
+			public const int ListaComuneTab = 2130903086;
+			
+			// aapt resource value: 0x7f03002f
+			public const int ListaPVTab = 2130903087;
+			
+			// aapt resource value: 0x7f030030
+			public const int Lista_commerciali = 2130903088;
+			
+			// aapt resource value: 0x7f030031
+			public const int Lista_commerciali2 = 2130903089;
+			
+			// aapt resource value: 0x7f030032
+			public const int Mappe = 2130903090;
+			
+			// aapt resource value: 0x7f030033
+			public const int Promozioni = 2130903091;
+			
+			// aapt resource value: 0x7f030034
+			public const int Promozioni2 = 2130903092;
+			
+			// aapt resource value: 0x7f030035
+			public const int SottoCategoria = 2130903093;
+			
+			// aapt resource value: 0x7f030036
+			public const int SottoCategoriaTablet = 2130903094;
+			
+			// aapt resource value: 0x7f030037
+			public const int dettaglio = 2130903095;
+			
+			// aapt resource value: 0x7f030038
+			public const int dettagliodxsolomappa = 2130903096;
+			
+			// aapt resource value: 0x7f030039
+			public const int dettagliopv = 2130903097;
+			
+			// aapt resource value: 0x7f03003a
+			public const int layoutCategorie = 2130903098;
+			
+			// aapt resource value: 0x7f03003b
+			public const int layoutCategorietablet = 2130903099;
+			
+			// aapt resource value: 0x7f03003c
+			public const int layoutPromo = 2130903100;
+			
+			// aapt resource value: 0x7f03003d
+			public const int layoutPromoTablet = 2130903101;
+			
+			// aapt resource value: 0x7f03003e
+			public const int menu_opzioni = 2130903102;
+			
+			// aapt resource value: 0x7f03003f
+			public const int postreportlayout = 2130903103;
+			
+			// aapt resource value: 0x7f030040
+			public const int segnalazione = 2130903104;
+			
+			// aapt resource value: 0x7f030041
+			public const int slide = 2130903105;
+			
+static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
 			

@@ -78,10 +78,11 @@ namespace GalroRio
             // The database is copied before ListaComune starts and queries it.
             AppDelegate.CopyDatabaseIfNeeded(Application.Context);
             AppDelegate.Checkhtml(Application.Context);
-            App.Current.LocationServiceConnected +=
+            AppDelegate.LocationServiceConnected +=
                 (object sender, ServiceConnectedEventArgs e) => {
-                    App.Current.LocationService.LocationChanged += AppDelegate.HandleLocationChanged;
+                    AppDelegate.LocationService.LocationChanged += AppDelegate.HandleLocationChanged;
                 };
+            AppDelegate.BindLocationService(Application.Context);
             var intent = new Intent (this, typeof(ListaComune));
             StartActivity (intent);
             partito = true;

@@ -73,6 +73,21 @@ namespace QuaraNix
 
         public static event EventHandler<ServiceConnectedEventArgs> LocationServiceConnected = delegate { };
 
+        static AppDelegate()
+        {
+            SqliteFunction.RegisterFunction(typeof(Distanza));
+        }
+
+        /// <summary>
+        /// Binds LocationService; LocationServiceConnected is raised once it is connected.
+        /// </summary>
+        public static void BindLocationService(Context cont)
+        {
+            locationServiceConnection = new LocationServiceConnection();
+            locationServiceConnection.ServiceConnected += (sender, e) => LocationServiceConnected(sender, e);
+            cont.BindService(new Intent(cont, typeof(LocationService)), locationServiceConnection, Bind.AutoCreate);
+        }
+
           
         public static LocationService LocationService
         {

@@ -1,4 +1,4 @@
-namespace GalroRio.www.galrorio.it {
+namespace QuaraNix.BCM {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -44,8 +44,8 @@ namespace GalroRio.www.galrorio.it {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/inviasegnalazioni", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void inviasegnalazioni(string nome, string cognome, string telefono, string email, string segnalazione, string foto, string latitudine, string longitudine) {
-            this.Invoke("inviasegnalazioni", new object[] {
+        public string inviasegnalazioni(string nome, string cognome, string telefono, string email, string segnalazione, string foto, string latitudine, string longitudine) {
+            object[] results = this.Invoke("inviasegnalazioni", new object[] {
                         nome,
                         cognome,
                         telefono,
@@ -54,6 +54,7 @@ namespace GalroRio.www.galrorio.it {
                         foto,
                         latitudine,
                         longitudine});
+            return ((string)(results[0]));
         }
         
         /// <remarks/>

@@ -3,18 +3,12 @@ using System.Collections.Generic;
 
 using Java.Lang;
 
-using Org.Apache.Http.Client.Methods;
-using Org.Apache.Http.Client;
-using Org.Apache.Http.Impl.Client;
-using Org.Apache.Http.Entity;
-using Org.Apache.Http;
 using Java.Net;
 using Android.Content.PM;
 using Android.App;
 using Android.Runtime;
 using Android.Util;
 using Org.Json;
-using Com.SeldeVel.Android.Push.Network;
 using Android.Content;
 using SeldeVel.Push;
 

@@ -1,0 +1,68 @@
+using System;
+using System.IO;
+using System.Net;
+using Android;
+using GalroRio;
+using QuaraNix;
+using StandIn;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>
+    /// The app on a fresh device (its own external storage) with the stand-in server reached as a
+    /// proxy, as the README's start command joins them.
+    /// </summary>
+    public sealed class AppHarness : IDisposable
+    {
+        public static readonly string Root = FindRoot();
+        public readonly Device Device;
+        public readonly Server Server;
+        public readonly string Storage, Data;
+        readonly string state;
+
+        static string FindRoot()
+        {
+            var dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "001_GalroRio"))) dir = Path.GetDirectoryName(dir);
+            return dir;
+        }
+
+        static string Temp() { var d = Path.Combine(Path.GetTempPath(), "galrorio-tests", Guid.NewGuid().ToString("N")); Directory.CreateDirectory(d); return d; }
+
+        /// <summary>storage: reuse another run's external storage (a second start of the app).</summary>
+        public AppHarness(bool tablet = false, bool offline = false, string storage = null, bool launch = true, Action<string> data = null)
+        {
+            Storage = storage ?? Temp();
+            Data = Temp();
+            foreach (var f in Directory.GetFiles(Path.Combine(Root, "stubs", "server", "data"))) File.Copy(f, Path.Combine(Data, Path.GetFileName(f)));
+            data?.Invoke(Data);
+            state = Temp();
+            Server = new Server(Data, state).Start();
+            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", Server.Port);
+            ListaComune.isfirst = false;
+            AppDelegate.CurLoc = null;
+            Device = new Device(typeof(SplashActivity).Assembly, Path.Combine(Root, "001_GalroRio"), tablet, offline, Storage);
+            if (launch) Device.Launch();
+            else Device.Run(() => AppDelegate.CopyDatabaseIfNeeded(Android.App.Application.Context));
+        }
+
+        public string Do(string command) => Device.Execute(command);
+        public string Db => Path.Combine(Storage, "BCM", "Galrorio.db");
+
+        public object Sql(string sql)
+        {
+            using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Db))
+            {
+                c.Open();
+                var cmd = c.CreateCommand();
+                cmd.CommandText = sql;
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        public void Dispose() => Server.Dispose();
+    }
+}
