@@ -19,7 +19,11 @@ namespace Tests
                 Assert.True(File.Exists(app.Db));
                 Assert.True(File.Exists(Path.Combine(app.Storage, "BCM", "html", "amministrazione.html")));
                 Assert.Single(app.Device.Activities);
+                app.Do("gps 45.5 9.3");
+                Assert.Equal(45.5, QuaraNix.AppDelegate.CurLoc.Latitude);
                 Assert.Contains("(app not running)", app.Do("key Back"));
+                app.Do("gps 46 10");
+                Assert.Equal(45.5, QuaraNix.AppDelegate.CurLoc.Latitude);
             }
         }
 
