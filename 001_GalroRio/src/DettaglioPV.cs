@@ -587,7 +587,7 @@ namespace GalroRio
 			// The geolocator is created only when no location was cached, so StopListening can hit
 			// a null field. The try absorbs that case, as well as any map error.
 			try {
-				if (_map != null)    _map.Clear ();
+				if (_map != null) { _map.Clear (); _map = null; }
 				geolocator.StopListening();
 				System.GC.Collect();
 				System.GC.Collect(0);
@@ -632,8 +632,8 @@ namespace GalroRio
 		
 		private void SetupMapIfNeeded()
 		{
-			// The map is set up only once per instance, so the marker and camera move are not
-			// repeated on each resume.
+			// The map is set up when it is not yet: first, and again after OnPause has cleared
+			// it, so the marker and camera move come back on each resume.
 			if (_map==null)
 			{
 				_map = _mapFragment.Map;

@@ -30,7 +30,7 @@ namespace GalroRio
 
 			CurPV = new PuntoVendita ();
 			CurPV.LoadByID (Intent.GetIntExtra ("CurPv", 0));
-			FindViewById<TextView> (Resource.Id.fbtextView1).Text = CurPV.titolo + "\n" + CurPV.IndirizzoCompletoUnariga ();
+			FindViewById<TextView> (Resource.Id.fbtextView1).Text = CurPV.titolo + " - " + CurPV.IndirizzoCompletoUnariga ();
 
 			btnPost = FindViewById<Button> (Resource.Id.btnPostWall);
 			btnPost.Enabled = AppDelegate.FbAccesstoken != "";

@@ -222,7 +222,7 @@ namespace Android
                 // Another app's activity: only the maps app is installed among the explicit ones.
                 if (intent.Component != null && intent.Component.PackageName != "com.google.android.apps.maps")
                     throw new ActivityNotFoundException("Unable to find explicit activity class " + intent.Component.ClassName);
-                output.Add("started: " + Describe(intent));
+                lock (output) output.Add("started: " + Describe(intent));
                 if (requestCode >= 0) awaiting = (from as Activity, requestCode, intent);
                 return;
             }
@@ -419,8 +419,9 @@ namespace Android
         void Tap(string idName)
         {
             var v = View(idName);
-            if (v.Visibility != ViewStates.Visible || !v.Enabled) throw new ArgumentException(idName + " is not visible");
-            if (v is SlidingDrawer sd) { sd.AnimateOpen(); return; }
+            if (v.Visibility != ViewStates.Visible) throw new ArgumentException(idName + " is not visible");
+            if (!v.Enabled) throw new ArgumentException(idName + " is not enabled");
+            if (v is SlidingDrawer sd) { sd.AnimateToggle(); return; }
             if (!v.PerformClick()) throw new ArgumentException(idName + " has no click handler");
         }
 

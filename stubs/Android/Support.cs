@@ -197,6 +197,7 @@ namespace Android.Support.V4.View
         IOnPageChangeListener listener;
         readonly Dictionary<int, Fragment> pages = new Dictionary<int, Fragment>();
         public int CurrentItem { get; private set; }
+        public override string DeviceText => adapter == null ? null : "page " + (CurrentItem + 1) + " of " + adapter.Count;
 
         public FragmentPagerAdapter Adapter
         {

@@ -220,8 +220,12 @@ namespace Android.Widget
         public void SetOnDrawerCloseListener(IOnDrawerCloseListener l) => closeListener = l;
         public void Open() => IsOpened = true;
         public void Close() => IsOpened = false;
-        /// <summary>A tap on the handle: the drawer opens and tells its open listener.</summary>
-        public void AnimateOpen() { if (!IsOpened) { IsOpened = true; openListener?.OnDrawerOpened(); } }
+        /// <summary>A tap on the handle: the drawer opens or closes and tells its listener.</summary>
+        public void AnimateToggle()
+        {
+            IsOpened = !IsOpened;
+            if (IsOpened) openListener?.OnDrawerOpened(); else closeListener?.OnDrawerClosed();
+        }
         public interface IOnDrawerOpenListener { void OnDrawerOpened(); }
         public interface IOnDrawerCloseListener { void OnDrawerClosed(); }
     }
