@@ -37,7 +37,13 @@ namespace Tests
         {
             Storage = storage ?? Temp();
             Data = Temp();
-            foreach (var f in Directory.GetFiles(Path.Combine(Root, "stubs", "server", "data"))) File.Copy(f, Path.Combine(Data, Path.GetFileName(f)));
+            var source = Path.Combine(Root, "stubs", "server", "data");
+            foreach (var f in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
+            {
+                var to = Path.Combine(Data, f.Substring(source.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(to));
+                File.Copy(f, to);
+            }
             data?.Invoke(Data);
             state = Temp();
             Server = new Server(Data, state).Start();

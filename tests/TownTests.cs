@@ -35,7 +35,7 @@ namespace Tests
             {
                 Assert.DoesNotContain("Aggiornamento in corso", app.Do("wait"));
                 Assert.Contains(app.Server.Requests, r => r.Contains("getPuntiVendita?data=01/01/2000 00:00:00"));
-                Assert.Equal(6L, app.Sql("select count(*) from PUNTI_VENDITA"));
+                Assert.Equal(7L, app.Sql("select count(*) from PUNTI_VENDITA"));
                 Assert.Equal(0L, app.Sql("select count(*) from PUNTI_VENDITA where ID = 107"));
                 Assert.NotNull(app.Sql("select DATA from AGGIORNAMENTO"));
                 storage = app.Storage;
