@@ -33,7 +33,7 @@ namespace Tests
         static string Temp() { var d = Path.Combine(Path.GetTempPath(), "galrorio-tests", Guid.NewGuid().ToString("N")); Directory.CreateDirectory(d); return d; }
 
         /// <summary>storage: reuse another run's external storage (a second start of the app).</summary>
-        public AppHarness(bool tablet = false, bool offline = false, string storage = null, bool launch = true, Action<string> data = null)
+        public AppHarness(bool tablet = false, bool offline = false, string storage = null, bool launch = true, Action<string> data = null, Action<Device> settings = null)
         {
             Storage = storage ?? Temp();
             Data = Temp();
@@ -51,11 +51,20 @@ namespace Tests
             ListaComune.isfirst = false;
             AppDelegate.CurLoc = null;
             Device = new Device(typeof(SplashActivity).Assembly, Path.Combine(Root, "001_GalroRio"), tablet, offline, Storage);
-            if (launch) Device.Launch();
+            settings?.Invoke(Device);
+            if (launch) { Device.Launch(); Device.WaitIdle(); }
             else Device.Run(() => AppDelegate.CopyDatabaseIfNeeded(Android.App.Application.Context));
         }
 
         public string Do(string command) => Device.Execute(command);
+
+        /// <summary>Runs the commands in order and returns the screen after the last.</summary>
+        public string Do(params string[] commands)
+        {
+            string screen = null;
+            foreach (var c in commands) screen = Do(c);
+            return screen;
+        }
         public string Db => Path.Combine(Storage, "BCM", "Galrorio.db");
 
         public object Sql(string sql)
