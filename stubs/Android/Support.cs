@@ -47,6 +47,12 @@ namespace Android.Support.V4.App
             SupportFragmentManager.ExecutePendingTransactions();
         }
 
+        /// <summary>As on Android, Back first takes back the last fragment transaction put on the back stack.</summary>
+        public override void OnBackPressed()
+        {
+            if (!SupportFragmentManager.PopBackStackImmediate()) base.OnBackPressed();
+        }
+
         protected override void OnResume() { base.OnResume(); SupportFragmentManager.Resume(true); }
         protected override void OnPause() { SupportFragmentManager.Resume(false); base.OnPause(); }
         protected override void OnSaveInstanceState(Bundle outState)
