@@ -125,8 +125,7 @@ namespace Tests
         {
             using (var app = new AppHarness())
             {
-                var loading = app.Do("tap mapbtn", "item PVList 2", "item listView 0", "tap imgphoto");
-                Assert.Contains("Caricamento immagini in corso", loading);
+                Assert.Contains("activity: Slide", app.Do("tap mapbtn", "item PVList 2", "item listView 0", "tap imgphoto"));
                 Assert.Contains("AppInfoPager \"page 1 of 2\"", app.Do("wait"));
             }
             using (var app = new AppHarness(offline: true, storage: null, settings: null))

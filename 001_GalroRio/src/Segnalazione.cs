@@ -679,7 +679,7 @@ namespace GalroRio
 			int inSampleSize = 1;
 			
 			if (outHeight > height || outWidth > width) {
-				inSampleSize = outWidth > outHeight ? outHeight / height : outWidth / width;
+				inSampleSize = Math.Max (outWidth / width, outHeight / height);
 			}
 			
 			// Now we will load the image and have BitmapFactory resize it for us.

@@ -154,9 +154,11 @@ namespace Android
             return t.GetFields().FirstOrDefault(f => f.IsLiteral || f.IsStatic ? Equals(f.GetValue(null), value) : false)?.Name ?? value.ToString();
         }
 
-        public int IdOf(string name)
+        public int IdOf(string name) => ValueOf("Id", name);
+
+        public int ValueOf(string kind, string name)
         {
-            var f = resource.GetNestedType("Id").GetField(name) ?? throw new InvalidOperationException("No Resource.Id." + name);
+            var f = resource.GetNestedType(kind).GetField(name) ?? throw new InvalidOperationException("No Resource." + kind + "." + name);
             return (int)f.GetValue(null);
         }
 

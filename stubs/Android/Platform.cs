@@ -93,7 +93,9 @@ namespace Android.Graphics
             {
                 if (opts != null) { opts.OutWidth = img.Width; opts.OutHeight = img.Height; }
                 if (opts != null && opts.InJustDecodeBounds) return null;
-                int s = Math.Max(1, opts?.InSampleSize ?? 1);
+                // As on Android, the sample size is rounded down to a power of 2.
+                int s = 1;
+                while (s * 2 <= (opts?.InSampleSize ?? 1)) s *= 2;
                 var b = new SD.Bitmap(Math.Max(1, img.Width / s), Math.Max(1, img.Height / s));
                 using (var g = SD.Graphics.FromImage(b)) g.DrawImage(img, 0, 0, b.Width, b.Height);
                 return new Bitmap(b);
@@ -116,7 +118,7 @@ namespace Android.Graphics.Drawables
 
     public class BitmapDrawable : Drawable
     {
-        public BitmapDrawable(Android.Graphics.Bitmap bitmap) : base("bitmap " + bitmap.Width + "x" + bitmap.Height) { Bitmap = bitmap; }
+        public BitmapDrawable(Android.Graphics.Bitmap bitmap) : base(bitmap.SourceName ?? "bitmap " + bitmap.Width + "x" + bitmap.Height) { Bitmap = bitmap; }
         public Android.Graphics.Bitmap Bitmap { get; }
     }
 }
@@ -126,7 +128,15 @@ namespace Android.Content.Res
     public class Resources : Java.Lang.Object
     {
         public Android.Util.DisplayMetrics DisplayMetrics => Device.Current.Metrics;
-        public Android.Graphics.Drawables.Drawable GetDrawable(int id) => new Android.Graphics.Drawables.Drawable("@drawable/" + Device.Current.NameOf("Drawable", id));
+        /// <summary>The drawable's image from Resources/drawable when the app has one, else just its name.</summary>
+        public Android.Graphics.Drawables.Drawable GetDrawable(int id)
+        {
+            var name = "@drawable/" + Device.Current.NameOf("Drawable", id);
+            var file = System.IO.Path.Combine(Device.Current.AppFolder, "Resources", "drawable", name.Substring(10) + ".png");
+            if (!System.IO.File.Exists(file)) return new Android.Graphics.Drawables.Drawable(name);
+            using (var s = System.IO.File.OpenRead(file))
+                return new Android.Graphics.Drawables.BitmapDrawable(new Android.Graphics.Bitmap(Android.Graphics.BitmapFactory.DecodeStream(s).Image, name));
+        }
     }
 }
 

@@ -153,6 +153,8 @@ namespace Android.Views
             var view = ctor != null ? (View)ctor.Invoke(new object[] { context, null }) : (View)Activator.CreateInstance(type, context);
             var id = (string)e.Attribute(android + "id");
             if (id != null) view.Id = Device.Current.IdOf(id.Substring(id.IndexOf('/') + 1));
+            var src = (string)e.Attribute(android + "src");
+            if (src != null && view is Android.Widget.ImageView iv) iv.SetImageResource(Device.Current.ValueOf("Drawable", src.Substring(src.IndexOf('/') + 1)));
             var text = (string)e.Attribute(android + "text");
             if (text != null && view is Android.Widget.TextView tv) tv.Text = text;
             switch ((string)e.Attribute(android + "visibility"))
