@@ -48,8 +48,11 @@ namespace Tests
             state = Temp();
             Server = new Server(Data, state).Start();
             WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", Server.Port);
+            // The app's static state lives as long as the process: each test starts it afresh.
             ListaComune.isfirst = false;
             AppDelegate.CurLoc = null;
+            typeof(SplashActivity).GetField("NotificaRicevuta", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
+                .SetValue(null, (EventHandler<NotificaricevutaEventArgs>)((sender, e) => { }));
             Device = new Device(typeof(SplashActivity).Assembly, Path.Combine(Root, "001_GalroRio"), tablet, offline, Storage);
             settings?.Invoke(Device);
             if (launch) { Device.Launch(); Device.WaitIdle(); }

@@ -83,13 +83,13 @@ namespace Android.App
         }
 
         // Called by the Device, which owns the order of the lifecycle.
-        internal void DoCreate(Bundle b) => OnCreate(b);
-        internal void DoStart() => OnStart();
-        internal void DoRestart() => OnRestart();
-        internal void DoResume() => OnResume();
-        internal void DoPause() => OnPause();
-        internal void DoStop() => OnStop();
-        internal void DoDestroy() => OnDestroy();
+        internal void DoCreate(Bundle b) { Device.Current.Step(this, "OnCreate"); OnCreate(b); }
+        internal void DoStart() { Device.Current.Step(this, "OnStart"); OnStart(); }
+        internal void DoRestart() { Device.Current.Step(this, "OnRestart"); OnRestart(); }
+        internal void DoResume() { Device.Current.Step(this, "OnResume"); OnResume(); }
+        internal void DoPause() { Device.Current.Step(this, "OnPause"); OnPause(); }
+        internal void DoStop() { Device.Current.Step(this, "OnStop"); OnStop(); }
+        internal void DoDestroy() { Device.Current.Step(this, "OnDestroy"); OnDestroy(); }
         internal void DoSave(Bundle b) => OnSaveInstanceState(b);
         internal void DoRestore(Bundle b) => OnRestoreInstanceState(b);
         internal void DoNewIntent(Intent i) => OnNewIntent(i);
@@ -141,6 +141,11 @@ namespace Android.App
     }
 
     [Flags] public enum PendingIntentFlags { UpdateCurrent = 0x08000000, CancelCurrent = 0x10000000, OneShot = 0x40000000 }
+
+    public class NotificationManager : Java.Lang.Object
+    {
+        public void Notify(int id, Notification notification) => Device.Current.Notify(notification);
+    }
 
     public class Notification : Java.Lang.Object
     {
@@ -262,6 +267,7 @@ namespace Android.Content
         public const string LocationService = "location";
         public const string TelephonyService = "phone";
         public const string WindowService = "window";
+        public const string NotificationService = "notification";
 
         public virtual Context BaseContext => Device.Current.Application;
         public virtual Context ApplicationContext => Device.Current.Application;

@@ -70,6 +70,10 @@ namespace Android
             Storage = Path.GetFullPath(storage ?? Path.Combine(Directory.GetCurrentDirectory(), "sdcard"));
             Directory.CreateDirectory(Storage);
             resource = app.GetTypes().First(t => t.Name == "Resource" && t.GetNestedType("Layout") != null);
+            // The app's package holds all its libraries, Java stand-ins among them (found by JNIEnv.FindClass).
+            var loaded = new HashSet<string>(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name));
+            foreach (var dll in Directory.GetFiles(Path.GetDirectoryName(new Uri(app.CodeBase).LocalPath), "*.dll"))
+                try { if (!loaded.Contains(AssemblyName.GetAssemblyName(dll).Name)) Assembly.LoadFrom(dll); } catch (BadImageFormatException) { }
             Assets = new AssetManager(Path.Combine(appFolder, "Assets"));
             var manifest = XDocument.Load(Path.Combine(appFolder, "Properties", "AndroidManifest.xml")).Root;
             XNamespace android = "http://schemas.android.com/apk/res/android";
@@ -182,6 +186,7 @@ namespace Android
                 case Context.ConnectivityService: return new Android.Net.ConnectivityManager();
                 case Context.LocationService: return LocationManager;
                 case Context.TelephonyService: return new Android.Telephony.TelephonyManager();
+                case Context.NotificationService: return new NotificationManager();
                 default: return null;
             }
         }
@@ -231,6 +236,10 @@ namespace Android
             intent = new Intent(intent);
             Post(() => Open(type, intent, from as Activity, requestCode));
         }
+
+        /// <summary>Raised before each lifecycle call of an activity, with the call's name (OnCreate, OnResume, ...).</summary>
+        public event Action<Activity, string> Lifecycle;
+        internal void Step(Activity a, string name) => Lifecycle?.Invoke(a, name);
 
         void Focus(Activity a, bool focus) { if (a != null && a.hasFocus != focus) { a.hasFocus = focus; a.OnWindowFocusChanged(focus); } }
 
@@ -329,11 +338,29 @@ namespace Android
                 if (receivers.RemoveAll(x => x.r == r) == 0) throw new Java.Lang.Exception("Receiver not registered: " + r);
         }
 
+        /// <summary>Delivered later on the UI thread, to the receivers registered then.</summary>
         public void SendBroadcast(Intent intent)
         {
-            List<BroadcastReceiver> hit;
-            lock (receivers) hit = receivers.Where(x => x.f.Match(intent)).Select(x => x.r).ToList();
-            foreach (var r in hit) Post(() => r.OnReceive(Application, intent));
+            Post(() =>
+            {
+                List<BroadcastReceiver> hit;
+                lock (receivers) hit = receivers.Where(x => x.f.Match(intent)).Select(x => x.r).ToList();
+                foreach (var r in hit) r.OnReceive(Application, intent);
+            });
+        }
+
+        public int Receivers(string action) { lock (receivers) return receivers.Count(x => x.f.Actions.Contains(action)); }
+
+        // ---- status bar ----
+        readonly List<Notification> notifications = new List<Notification>();
+        public void Notify(Notification n) { lock (notifications) notifications.Add(n); }
+
+        /// <summary>A tap on a notification: its intent is sent and the notification goes away.</summary>
+        void TapNotification(int n)
+        {
+            Notification tapped;
+            lock (notifications) { tapped = notifications[n < 0 ? notifications.Count - 1 : n]; notifications.Remove(tapped); }
+            StartActivity(Application, tapped.ContentIntent.Intent, -1);
         }
 
         Service ServiceFor(Intent intent)
@@ -395,6 +422,7 @@ namespace Android
                 case "result": Run(() => Result(line.Trim().Split(' '))); break;
                 case "broadcast": Broadcast(line.Trim().Split(' ')); Idle(); break;
                 case "rotate": Run(Rotate); break;
+                case "notification": Run(() => TapNotification(parts.Length > 1 ? int.Parse(parts[1]) : -1)); break;
                 case "wait": WaitIdle(); break;
                 case "dump": break;
                 default:
@@ -513,6 +541,7 @@ namespace Android
                         if (d.view != null) Print(d.view, sb, "    ");
                     }
             }
+            lock (notifications) foreach (var n in notifications) sb.AppendLine("notification: " + n.Title + " | " + n.Text);
             lock (output) { foreach (var o in output) sb.AppendLine(o); output.Clear(); }
             return sb.ToString();
         }

@@ -15,7 +15,8 @@ namespace Java.Lang
         public Object() { }
         public Object(IntPtr handle, JniHandleOwnership transfer) { if (handle != IntPtr.Zero) SetHandle(handle, transfer); }
 
-        public IntPtr Handle => handle != IntPtr.Zero ? handle : (handle = JNIEnv.ToHandle(this));
+        /// <summary>The Java object's handle once a binding has set one; zero for an object that is its own Java object.</summary>
+        public IntPtr Handle => handle;
 
         protected virtual IntPtr ThresholdClass => IntPtr.Zero;
         protected virtual Type ThresholdType => GetType();
@@ -108,7 +109,7 @@ namespace Java.Lang
         public Throwable() { }
         public Throwable(string message) : base(message) { }
         public Throwable(IntPtr handle, JniHandleOwnership transfer) { }
-        public IntPtr Handle => JNIEnv.ToHandle(this);
+        public IntPtr Handle => IntPtr.Zero;
         public void Dispose() { }
     }
     public class Exception : Throwable

@@ -49,7 +49,7 @@ namespace Android.Runtime
         public JValue(float value) { Value = value; }
         public JValue(double value) { Value = value; }
         public JValue(IntPtr handle) { Value = JNIEnv.Resolve(handle); }
-        public JValue(IJavaObject value) { Value = value == null ? null : JNIEnv.Resolve(value.Handle); }
+        public JValue(IJavaObject value) { Value = value == null ? null : JNIEnv.Resolve(JNIEnv.HandleOf(value)); }
     }
 
     /// <summary>A Java class: its name and its stand-in type.</summary>
@@ -86,6 +86,9 @@ namespace Android.Runtime
         static long next = 0x1000;
 
         public static IntPtr Handle => IntPtr.Zero;
+
+        /// <summary>The handle of a managed object's Java object: the one a binding set, or the object itself.</summary>
+        public static IntPtr HandleOf(IJavaObject value) => value == null ? IntPtr.Zero : value.Handle != IntPtr.Zero ? value.Handle : ToHandle(value);
 
         /// <summary>The handle of a Java object; the same object keeps the same handle.</summary>
         public static IntPtr ToHandle(object value)
@@ -211,7 +214,7 @@ namespace Android.Runtime
             if (value == null || to.IsInstanceOfType(value)) return value;
             if (value is Java.Lang.Object jo && !(jo is Java.Lang.String))
             {
-                var target = Resolve(jo.Handle);
+                var target = Resolve(HandleOf(jo));
                 if (to.IsInstanceOfType(target)) return target;
             }
             if (to == typeof(string)) return value.ToString();
@@ -248,30 +251,37 @@ namespace Android.Runtime
             return Invoke(target, m, args, false);
         }
 
+        /// <summary>
+        /// A Java call on the Java object of a managed subclass reaches the managed override
+        /// through the binding's own connector (its GetXxxHandler and n_Xxx methods), as the
+        /// Java-callable wrapper does.
+        /// </summary>
         static bool TryManagedOverride(Java.Lang.Object peer, JavaMember m, JValue[] args, out object result)
         {
             result = null;
             for (var t = peer.GetType(); t != null && t.GetCustomAttribute<RegisterAttribute>(false)?.DoNotGenerateAcw != true; t = t.BaseType)
-            {
                 foreach (var mi in t.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
                 {
                     var baseDef = mi.GetBaseDefinition();
-                    var reg = baseDef.GetCustomAttribute<RegisterAttribute>() ?? baseDef.DeclaringType.GetProperties().Where(p => p.GetMethod == baseDef).Select(p => p.GetMethod.GetCustomAttribute<RegisterAttribute>()).FirstOrDefault();
-                    if (reg == null || reg.Name != m.Name || reg.Signature != m.Signature || baseDef.DeclaringType == t) continue;
-                    var ps = mi.GetParameters();
-                    var values = (args ?? new JValue[0]).Select((a, i) => Convert(a.Value is Java.Lang.Object || a.Value == null ? a.Value : (PeerOf(a.Value) ?? a.Value), ps[i].ParameterType)).ToArray();
-                    try { result = mi.Invoke(peer, values); }
-                    catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
+                    var reg = baseDef.GetCustomAttribute<RegisterAttribute>();
+                    if (baseDef.DeclaringType == t || reg == null || reg.Name != m.Name || reg.Signature != m.Signature || string.IsNullOrEmpty(reg.Connector)) continue;
+                    var connector = baseDef.DeclaringType.GetMethod(reg.Connector.Split(':')[0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+                    var handler = (Delegate)connector.Invoke(null, null);
+                    var jargs = new object[] { IntPtr.Zero, HandleOf(peer) }
+                        .Concat((args ?? new JValue[0]).Select(a => a.Value == null || a.Value.GetType().IsPrimitive ? a.Value ?? (object)IntPtr.Zero : ToHandle(a.Value))).ToArray();
+                    object r;
+                    try { r = handler.DynamicInvoke(jargs); }
+                    catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
+                    result = r is IntPtr h ? Resolve(h) : r;
                     return true;
                 }
-            }
             return false;
         }
 
         static object CallNonvirtual(IntPtr jobject, IntPtr jmethod, JValue[] args) => Invoke(Target(jobject), (JavaMember)Resolve(jmethod), args, false);
         static object CallStatic(IntPtr jmethod, JValue[] args) => Invoke(null, (JavaMember)Resolve(jmethod), args, true);
 
-        static IntPtr Ret(object o) => o is IntPtr p ? p : o is Java.Lang.Object jo ? jo.Handle : ToHandle(o);
+        static IntPtr Ret(object o) => o is IntPtr p ? p : o is IJavaObject jo ? HandleOf(jo) : ToHandle(o);
 
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] args) => CallInstance(jobject, jmethod, args);
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] args) => Ret(CallInstance(jobject, jmethod, args));
@@ -341,7 +351,7 @@ namespace Android.Runtime
         public static void DeleteLocalRef(IntPtr jobject) { }
         public static IntPtr NewString(string text) => text == null ? IntPtr.Zero : ToHandle(new Java.Lang.String(text));
         public static string GetString(IntPtr value, JniHandleOwnership transfer) => Resolve(value)?.ToString();
-        public static IntPtr ToLocalJniHandle(IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
+        public static IntPtr ToLocalJniHandle(IJavaObject value) => HandleOf(value);
         public static IntPtr GetObjectClass(IntPtr jobject)
         {
             var t = Target(jobject);
@@ -380,7 +390,7 @@ namespace Android.Runtime
 
     public static class CharSequence
     {
-        public static IntPtr ToLocalJniHandle(Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : value.Handle;
+        public static IntPtr ToLocalJniHandle(Java.Lang.ICharSequence value) => JNIEnv.HandleOf(value);
         public static IntPtr ToLocalJniHandle(string value) => JNIEnv.NewString(value);
     }
 
