@@ -31,8 +31,12 @@ namespace Tests
         public void Refresh_asks_for_everything_first_then_only_what_changed_since()
         {
             string storage;
-            using (var app = new AppHarness())
+            using (var app = new AppHarness(launch: false))
             {
+                string shown = null;
+                app.Device.Lifecycle += (a, step) => { if (a is GalroRio.ListaComune && step == "OnResume") shown = app.Device.Screen(); };
+                app.Device.Launch();
+                Assert.Contains("dialog: Aggiornamento in corso | Attendere prego", shown);
                 Assert.DoesNotContain("Aggiornamento in corso", app.Do("wait"));
                 Assert.Contains(app.Server.Requests, r => r.Contains("getPuntiVendita?data=01/01/2000 00:00:00"));
                 Assert.Equal(7L, app.Sql("select count(*) from PUNTI_VENDITA"));

@@ -652,7 +652,7 @@ public static void UpdateIdValues() {
 			// aapt resource value: 0x7f02007b
 			public const int x = 2130837627;
 			
-						// aapt resource value: 0x7f020080
+			// aapt resource value: 0x7f020080
 			public const int DefaultImage = 2130837632;
 			
 			// aapt resource value: 0x7f020081
@@ -664,7 +664,7 @@ public static void UpdateIdValues() {
 			// aapt resource value: 0x7f020083
 			public const int transfrect = 2130837635;
 			
-static Drawable() {
+			static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
 			
@@ -1160,7 +1160,7 @@ static Drawable() {
 			// aapt resource value: 0x7f05007a
 			public const int widget28 = 2131034234;
 			
-						// aapt resource value: 0x7f0500a2
+			// aapt resource value: 0x7f0500a2
 			public const int Apertura = 2131034274;
 			
 			// aapt resource value: 0x7f0500a3
@@ -1442,7 +1442,7 @@ static Drawable() {
 			// aapt resource value: 0x7f050100
 			public const int www = 2131034368;
 			
-static Id() {
+			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
 			
@@ -1569,7 +1569,7 @@ static Id() {
 			// aapt resource value: 0x7f030026
 			public const int Slide = 2130903078;
 			
-						// aapt resource value: 0x7f030027
+			// aapt resource value: 0x7f030027
 			public const int FragmentCommercio = 2130903079;
 			
 			// aapt resource value: 0x7f030028
@@ -1650,7 +1650,7 @@ static Id() {
 			// aapt resource value: 0x7f030041
 			public const int slide = 2130903105;
 			
-static Layout() {
+			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
 			
