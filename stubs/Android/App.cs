@@ -51,7 +51,6 @@ namespace Android.App
         public IWindowManager WindowManager => Device.Current.WindowManager;
         public LayoutInflater LayoutInflater => new LayoutInflater(this);
         public Android.Content.PM.ScreenOrientation RequestedOrientation { get; set; }
-        public bool IsFinishing => finishing;
         public new Application Application => Device.Current.Application;
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
@@ -126,11 +125,7 @@ namespace Android.App
         public virtual void OnCreate() { }
         public virtual void OnDestroy() { }
         public virtual IBinder OnBind(Intent intent) => null;
-        public virtual StartCommandResult OnStartCommand(Intent intent, StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
     }
-
-    public enum StartCommandResult { StickyCompatibility = 0, Sticky = 1, NotSticky = 2, RedeliverIntent = 3 }
-    [Flags] public enum StartCommandFlags { Redelivery = 1, Retry = 2 }
 
     public class PendingIntent : Java.Lang.Object
     {
@@ -184,8 +179,6 @@ namespace Android.App
         }
 
         public void SetCancelable(bool flag) => cancelable = flag;
-        public void SetTitle(string text) => title = text;
-        public void SetContentView(View v) => view = v;
         public View FindViewById(int id) => view?.FindViewById(id);
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
 
@@ -224,10 +217,8 @@ namespace Android.App
             public Builder SetMessage(string text) { dialog.message = text; return this; }
             public Builder SetTitle(string text) { dialog.title = text; return this; }
             public Builder SetCancelable(bool flag) { dialog.cancelable = flag; return this; }
-            public Builder SetView(View v) { dialog.view = v; return this; }
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { dialog.buttons.Add((text, handler, -1)); return this; }
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { dialog.buttons.Add((text, handler, -2)); return this; }
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { dialog.buttons.Add((text, handler, -3)); return this; }
             public AlertDialog Create() => dialog;
             public AlertDialog Show() { dialog.Show(); return dialog; }
         }
@@ -284,7 +275,6 @@ namespace Android.Content
         public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter) { Device.Current.RegisterReceiver(receiver, filter); return null; }
         public virtual void UnregisterReceiver(BroadcastReceiver receiver) => Device.Current.UnregisterReceiver(receiver);
         public virtual object GetSystemService(string name) => Device.Current.GetSystemService(name);
-        public virtual ComponentName StartService(Intent service) { Device.Current.StartService(service); return service.Component; }
         public virtual bool BindService(Intent service, IServiceConnection conn, Bind flags) => Device.Current.BindService(service, conn);
         public virtual void UnbindService(IServiceConnection conn) { }
     }
@@ -368,12 +358,10 @@ namespace Android.Content
         public Intent PutExtra(string name, string[] value) { E.Put(name, value); return this; }
         public Intent PutExtra(string name, Java.Lang.Object value) { E.Put(name, value); return this; }
         public Intent PutExtra(string name, Android.Net.Uri value) { E.Put(name, value); return this; }
-        public Intent PutExtras(Bundle b) { foreach (var k in b.KeySet()) E.Put(k, b.Get(k)); return this; }
         public bool HasExtra(string name) => extras != null && extras.ContainsKey(name);
         public void RemoveExtra(string name) => extras?.Remove(name);
         public string GetStringExtra(string name) => extras?.GetString(name);
         public int GetIntExtra(string name, int defaultValue) => extras == null ? defaultValue : extras.GetInt(name, defaultValue);
-        public bool GetBooleanExtra(string name, bool defaultValue) => extras?.Get(name) is bool b ? b : defaultValue;
         public string[] GetStringArrayExtra(string name) => extras?.Get(name) as string[];
         internal IEnumerable<KeyValuePair<string, object>> AllExtras => extras?.Items ?? Enumerable.Empty<KeyValuePair<string, object>>();
     }
@@ -477,9 +465,7 @@ namespace Android.OS
         public object Get(string key) => items.TryGetValue(key, out var v) ? v : null;
         public bool ContainsKey(string key) => items.ContainsKey(key);
         public void Remove(string key) => items.Remove(key);
-        public ICollection<string> KeySet() => items.Keys.ToList();
         public void PutInt(string key, int value) => items[key] = value;
-        public void PutString(string key, string value) => items[key] = value;
         public void PutParcelable(string key, IParcelable value) => items[key] = value;
         public int GetInt(string key) => GetInt(key, 0);
         public int GetInt(string key, int defaultValue) => items.TryGetValue(key, out var v) && v is int i ? i : defaultValue;

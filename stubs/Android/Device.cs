@@ -376,8 +376,6 @@ namespace Android
             }
         }
 
-        public void StartService(Intent intent) { var s = ServiceFor(intent); Post(() => s.OnStartCommand(intent, 0, 1)); }
-
         public bool BindService(Intent intent, IServiceConnection conn)
         {
             var s = ServiceFor(intent);

@@ -30,7 +30,6 @@ namespace Java.Lang
         public void Dispose() { Dispose(true); }
         protected virtual void Dispose(bool disposing) { }
 
-        public virtual string ToString_() => base.ToString();
         public override string ToString()
         {
             var target = handle == IntPtr.Zero ? this : JNIEnv.Resolve(handle);
@@ -75,9 +74,6 @@ namespace Java.Lang
 
         public override bool Equals(object obj) => base.Equals(obj);
         public override int GetHashCode() => base.GetHashCode();
-        public static implicit operator Object(string value) => value == null ? null : new String(value);
-        public static implicit operator Object(int value) => new Integer(value);
-        public static implicit operator Object(bool value) => new Boolean(value);
     }
 
     public interface ICharSequence : IJavaObject { }
@@ -95,13 +91,6 @@ namespace Java.Lang
         public int Value { get; }
         public Integer(int value) { Value = value; }
         public override string ToString() => Value.ToString();
-    }
-
-    public sealed class Boolean : Object
-    {
-        public bool Value { get; }
-        public Boolean(bool value) { Value = value; }
-        public override string ToString() => Value ? "true" : "false";
     }
 
     public class Throwable : System.Exception, IJavaObject
@@ -122,8 +111,6 @@ namespace Java.Lang
     public class ClassNotFoundException : Exception { public ClassNotFoundException(string name) : base(name) { } }
     public class NoSuchMethodError : Error { public NoSuchMethodError(string name) : base(name) { } }
     public class OutOfMemoryError : Error { public OutOfMemoryError(string message) : base(message) { } }
-
-    public interface IRunnable : IJavaObject { void Run(); }
 }
 
 namespace Java.IO

@@ -103,7 +103,6 @@ namespace Android.Graphics
         }
     }
 
-    public static class Color { public const int Transparent = 0; }
 }
 
 namespace Android.Graphics.Drawables
@@ -149,7 +148,6 @@ namespace Android.Net
         public Uri(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { text = JNIEnv.Resolve(handle)?.ToString(); }
         public static Uri Parse(string uriString) => new Uri(uriString);
         public static Uri FromFile(Java.IO.File file) => new Uri("file://" + file.AbsolutePath);
-        public string Scheme => text.Contains(":") ? text.Substring(0, text.IndexOf(':')) : null;
         public string Path => text.StartsWith("file://") ? text.Substring(7) : new System.Uri(text, UriKind.RelativeOrAbsolute).IsAbsoluteUri ? new System.Uri(text).AbsolutePath : text;
         public override string ToString() => text;
     }
@@ -188,8 +186,6 @@ namespace Android.Locations
 
     public enum Availability { OutOfService = 0, TemporarilyUnavailable = 1, Available = 2 }
 
-    public class Criteria : Java.Lang.Object { public Accuracy Accuracy { get; set; } }
-    public enum Accuracy { NoRequirement = 0, Fine = 1, Coarse = 2 }
 
     /// <summary>Fixes come from the device's GPS (the `gps` command) to the listeners registered now.</summary>
     public class LocationManager : Java.Lang.Object
@@ -200,8 +196,6 @@ namespace Android.Locations
         internal Location last;
 
         public bool IsProviderEnabled(string provider) => provider == GpsProvider && Device.Current.GpsEnabled;
-        public string GetBestProvider(Criteria criteria, bool enabledOnly) => GpsProvider;
-        public Location GetLastKnownLocation(string provider) => last;
         public void RequestLocationUpdates(string provider, long minTime, float minDistance, ILocationListener listener) { lock (listeners) if (!listeners.Contains(listener)) listeners.Add(listener); }
         public void RemoveUpdates(ILocationListener listener) { lock (listeners) listeners.Remove(listener); }
         internal ILocationListener[] Listeners { get { lock (listeners) return listeners.ToArray(); } }

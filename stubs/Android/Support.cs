@@ -19,8 +19,6 @@ namespace Android.Support.V4.App
         public FragmentActivity Activity { get; internal set; }
         public Android.Views.View View { get; internal set; }
         public bool RetainInstance { get; set; }
-        public string Tag => tag;
-        public bool IsAdded => Activity != null;
 
         public virtual void OnCreate(Bundle savedInstanceState) { }
         public virtual Android.Views.View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
@@ -73,7 +71,6 @@ namespace Android.Support.V4.App
         internal FragmentManager(FragmentActivity activity) { this.activity = activity; }
 
         internal IReadOnlyList<Fragment> Fragments => added;
-        public int BackStackEntryCount => backStack.Count;
 
         public FragmentTransaction BeginTransaction() => new FragmentTransaction(this);
         public Fragment FindFragmentById(int id) => added.LastOrDefault(f => f.containerId == id);
@@ -106,7 +103,6 @@ namespace Android.Support.V4.App
             {
                 if (op == "replace")
                     foreach (var old in added.Where(x => x.containerId == container).ToList()) { Remove(old); record.Add((false, old)); }
-                if (op == "remove") { Remove(f); record.Add((false, f)); continue; }
                 f.containerId = container; f.tag = tag;
                 Add(f, null);
                 record.Add((true, f));
@@ -175,8 +171,6 @@ namespace Android.Support.V4.App
         public FragmentTransaction Add(int containerViewId, Fragment fragment) => Add(containerViewId, fragment, null);
         public FragmentTransaction Add(int containerViewId, Fragment fragment, string tag) { ops.Add(("add", containerViewId, fragment, tag)); return this; }
         public FragmentTransaction Replace(int containerViewId, Fragment fragment) { ops.Add(("replace", containerViewId, fragment, null)); return this; }
-        public FragmentTransaction Replace(int containerViewId, Fragment fragment, string tag) { ops.Add(("replace", containerViewId, fragment, tag)); return this; }
-        public FragmentTransaction Remove(Fragment fragment) { ops.Add(("remove", fragment.containerId, fragment, null)); return this; }
         public FragmentTransaction AddToBackStack(string name) { addToBackStack = true; return this; }
         public int Commit() { manager.Enqueue(this); return 0; }
     }
@@ -262,8 +256,6 @@ namespace Xamarin.Geolocation
         public Geolocator(Context context) { }
         public double DesiredAccuracy { get; set; }
         public bool IsGeolocationAvailable => true;
-        public bool IsListening { get; private set; }
-        public event EventHandler<PositionEventArgs> PositionChanged;
 
         public Task<Position> GetPositionAsync(int timeout)
         {
@@ -273,7 +265,7 @@ namespace Xamarin.Geolocation
             return tcs.Task;
         }
 
-        public void StopListening() => IsListening = false;
+        public void StopListening() { }
     }
 }
 

@@ -45,7 +45,6 @@ namespace Android.Views
         public bool VerticalScrollBarEnabled { get; set; }
         public IViewParent Parent { get; internal set; }
         public ViewGroup.LayoutParams LayoutParameters { get; set; } = new ViewGroup.LayoutParams(-1, -2);
-        public object Tag { get; set; }
         public event EventHandler Click;
 
         public virtual View FindViewById(int id) => Id == id ? this : null;
