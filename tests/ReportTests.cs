@@ -95,7 +95,9 @@ namespace Tests
                 app.Do("gps 45.5512 9.2990", "item listView 0");
                 app.Do(Fill.Split('|'));
                 app.Do("tap foto", "result ok " + Photo(800, 600));
+                app.Server.Gate.Reset();
                 Assert.Contains("dialog: Invio in corso", app.Do("tap SendButton"));
+                app.Server.Gate.Set();
                 Assert.Contains("dialog: Conferma | Segnalazione Inviata", app.Do("wait"));
                 var report = app.Server.Reports().Single();
                 Assert.Equal("Mario", (string)report["nome"]);
