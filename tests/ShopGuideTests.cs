@@ -127,6 +127,8 @@ namespace Tests
             {
                 Assert.Contains("activity: Slide", app.Do("tap mapbtn", "item PVList 2", "item listView 0", "tap imgphoto"));
                 Assert.Contains("AppInfoPager \"page 1 of 2\"", app.Do("wait"));
+                app.Device.Run(() => app.Device.Top.FindViewById<Android.Support.V4.View.ViewPager>(GalroRio.Resource.Id.AppInfoPager).SetCurrentItem(1, true));
+                Assert.Contains("AppInfoPager \"page 2 of 2\"", app.Do("dump"));
             }
             using (var app = new AppHarness(offline: true, storage: null, settings: null))
             {
