@@ -232,7 +232,13 @@ namespace Android.Runtime
             if (method == null) throw new Java.Lang.NoSuchMethodError(m.Class.Name + "." + m.Name + m.Signature);
             var ps = method.GetParameters();
             var conv = values.Select((v, i) => Convert(v, ps[i].ParameterType)).ToArray();
-            try { return method.Invoke(isStatic ? null : target, conv); }
+            return Unwrapped(() => method.Invoke(isStatic ? null : target, conv));
+        }
+
+        /// <summary>A reflective call whose exception is the called code's own, as a Java exception would be.</summary>
+        static object Unwrapped(Func<object> call)
+        {
+            try { return call(); }
             catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
         }
 
@@ -269,9 +275,7 @@ namespace Android.Runtime
                     var handler = (Delegate)connector.Invoke(null, null);
                     var jargs = new object[] { IntPtr.Zero, HandleOf(peer) }
                         .Concat((args ?? new JValue[0]).Select(a => a.Value == null || a.Value.GetType().IsPrimitive ? a.Value ?? (object)IntPtr.Zero : ToHandle(a.Value))).ToArray();
-                    object r;
-                    try { r = handler.DynamicInvoke(jargs); }
-                    catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
+                    var r = Unwrapped(() => handler.DynamicInvoke(jargs));
                     result = r is IntPtr h ? Resolve(h) : r;
                     return true;
                 }
@@ -332,8 +336,7 @@ namespace Android.Runtime
             var ctor = c.StandIn.GetConstructors().FirstOrDefault(x => x.GetParameters().Length == values.Length)
                 ?? throw new Java.Lang.NoSuchMethodError(c.Name + ".<init>" + sig);
             var ps = ctor.GetParameters();
-            try { return ctor.Invoke(values.Select((v, i) => Convert(v, ps[i].ParameterType)).ToArray()); }
-            catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
+            return Unwrapped(() => ctor.Invoke(values.Select((v, i) => Convert(v, ps[i].ParameterType)).ToArray()));
         }
 
         public static IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, params JValue[] args)

@@ -281,7 +281,7 @@ namespace Android.Widget
         public ImageView(Context context, IAttributeSet attrs) : base(context) { }
         public Drawable Drawable { get; private set; }
         public string Source { get; internal set; }
-        public void SetImageBitmap(Bitmap bm) { Drawable = bm == null ? null : new BitmapDrawable(bm); Source = bm == null ? null : bm.SourceName ?? "bitmap " + bm.Width + "x" + bm.Height; }
+        public void SetImageBitmap(Bitmap bm) => SetImageDrawable(bm == null ? null : new BitmapDrawable(bm));
         public void SetImageDrawable(Drawable d) { Drawable = d; Source = d?.ToString(); }
         public void SetImageResource(int resId) { Drawable = Device.Current.Resources.GetDrawable(resId); Source = Drawable.ToString(); }
         public void SetScaleType(ScaleType type) => CurrentScaleType = type;
