@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using Android;
 using GalroRio;
@@ -69,6 +70,9 @@ namespace Tests
             return screen;
         }
         public string Db => Path.Combine(Storage, "BCM", "Galrorio.db");
+
+        /// <summary>The back stack's activities, bottom first.</summary>
+        public string Stack => string.Join(" ", Device.Activities.Select(a => a.GetType().Name));
 
         public object Sql(string sql)
         {

@@ -17,6 +17,8 @@ namespace Tests
                 Assert.Contains("[1] BOUTIQUE STELLA | Saldi invernali", list);
                 Assert.DoesNotContain("Pane del giorno", list);
                 Assert.Contains("Button telefono", app.Do("key Menu"));
+                app.Do("key Menu", "tap list_button");
+                Assert.Equal("ListaCategorie ListaPromozioni ListaComune", app.Stack);
             }
         }
 
@@ -31,6 +33,8 @@ namespace Tests
                 Assert.Contains("txtDetailDesc \"Sconti fino al 50% sull'intera collezione.\"", detail);
                 Assert.Contains("imgBack \"http://www.galrorio.example/foto/promo201.jpg\"", app.Do("wait"));
                 Assert.Contains("txttitolo \"Boutique Stella\"", app.Do("tap btnPiu"));
+                app.Do("key Back", "tap btnElvavo");
+                Assert.Equal("ListaCategorie ListaPromozioni DettaglioPromo ListaComune", app.Stack);
             }
         }
 

@@ -12,8 +12,8 @@ namespace Tests
     /// <summary>Citizen reports, on the phone activity and the tablet fragment.</summary>
     public class ReportTests
     {
-        /// <summary>A JPEG of that size; orientation, when given, goes in an EXIF block.</summary>
-        static string Photo(int width, int height, int orientation = 0)
+        /// <summary>A JPEG of that size; orientation, when given, goes in an EXIF block in Intel or Motorola byte order.</summary>
+        static string Photo(int width, int height, int orientation = 0, bool motorola = false)
         {
             var path = Path.Combine(Path.GetTempPath(), "galrorio-tests", Guid.NewGuid().ToString("N") + ".jpg");
             Directory.CreateDirectory(Path.GetDirectoryName(path));
@@ -25,7 +25,9 @@ namespace Tests
                 var exif = new byte[0];
                 if (orientation != 0)
                 {
-                    var tiff = new byte[] { 0x49, 0x49, 42, 0, 8, 0, 0, 0, 1, 0, 0x12, 0x01, 3, 0, 1, 0, 0, 0, (byte)orientation, 0, 0, 0, 0, 0, 0, 0 };
+                    var tiff = motorola
+                        ? new byte[] { 0x4D, 0x4D, 0, 42, 0, 0, 0, 8, 0, 1, 0x01, 0x12, 0, 3, 0, 0, 0, 1, 0, (byte)orientation, 0, 0, 0, 0, 0, 0 }
+                        : new byte[] { 0x49, 0x49, 42, 0, 8, 0, 0, 0, 1, 0, 0x12, 0x01, 3, 0, 1, 0, 0, 0, (byte)orientation, 0, 0, 0, 0, 0, 0, 0 };
                     var body = System.Text.Encoding.ASCII.GetBytes("Exif\0\0").Concat(tiff).ToArray();
                     exif = new byte[] { 0xFF, 0xE1, (byte)((body.Length + 2) >> 8), (byte)(body.Length + 2) }.Concat(body).ToArray();
                 }
@@ -76,7 +78,7 @@ namespace Tests
                 Assert.Contains("ImageView imageView1 \"bitmap 756x1008\"", app.Do("result ok " + Photo(4032, 3024, 6)));
                 var camera = app.Do("tap foto_gallery");
                 Assert.Contains("action=android.media.action.IMAGE_CAPTURE output=file://" + Path.Combine(app.Storage, "Pictures", "GalroRio", "VELLELOR_"), camera);
-                Assert.Contains("ImageView imageView1 \"bitmap 600x800\"", app.Do("result ok " + Photo(1200, 1600)));
+                Assert.Contains("ImageView imageView1 \"bitmap 600x800\"", app.Do("result ok " + Photo(1600, 1200, 6, motorola: true)));
                 Assert.Single(Directory.GetFiles(Path.Combine(app.Storage, "Pictures", "GalroRio")));
             }
             using (var app = new AppHarness(settings: d => d.CameraApp = false))

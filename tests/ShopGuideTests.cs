@@ -29,7 +29,10 @@ namespace Tests
                 Assert.Contains("activity: ListaPV", shops);
                 Assert.Contains("titolo \"ABBIGLIAMENTO\"", shops);
                 Assert.Contains("activity: Mappe", app.Do("key Back", "tap btnMappe"));
-                Assert.Contains("activity: ListaComune", app.Do("key Back", "tap btnElvavo"));
+                app.Do("tap panorama_button", "tap btnMappe", "tap panorama_button");
+                Assert.Equal("ListaComune ListaCategorie", app.Stack);
+                Assert.Contains("activity: ListaComune", app.Do("tap btnElvavo"));
+                Assert.Equal("ListaCategorie ListaComune", app.Stack);
             }
         }
 
@@ -93,7 +96,7 @@ namespace Tests
         {
             using (var app = new AppHarness(settings: d => d.GpsEnabled = false))
             {
-                var prompt = app.Do("tap mapbtn", "item PVList 2", "item listView 0", "tap ImgSendTo");
+                var prompt = app.Do("gps 45.5512 9.2990", "tap mapbtn", "item PVList 2", "item listView 0", "tap ImgSendTo");
                 Assert.Contains("dialog: GPS | Attivare i servizi di localizzazione", prompt);
                 Assert.Contains("action=android.settings.LOCATION_SOURCE_SETTINGS", app.Do("dialog OK"));
                 Assert.Contains("toast: Impossibile calcolare le indicazioni stradali", app.Do("tap ImgSendTo", "dialog No"));
@@ -109,9 +112,12 @@ namespace Tests
                 Assert.Contains("fragment: FragmentCommercio in content_frame", app.Do("tap mapbtn", "item PVList 3"));
                 var d = app.Do("item listView 1");
                 Assert.Contains("txttitolo \"Macelleria Bruni\"", d);
+                Assert.Contains("titolosinistra \"ALIMENTARI\"", d);
                 Assert.Contains("[1] Macelleria Bruni", d);
                 Assert.DoesNotContain("Macelleria", app.Do("type EditText1 FORNO").Split(new[] { "txttitolo" }, 2, StringSplitOptions.None)[0]);
-                Assert.Contains("txttitolo \"Forno Sereni\"", app.Do("item lstViewPV 0"));
+                var other = app.Do("item lstViewPV 0");
+                Assert.Contains("txttitolo \"Forno Sereni\"", other);
+                Assert.Contains("titolosinistra \"ALIMENTARI\"", other);
                 Assert.Contains("activity: ListaPV", app.Do("key Back"));
                 Assert.Contains("[0] Boutique Stella", app.Do("key Back", "item PVList 0"));
                 var full = app.Do("item listView1 0");
@@ -129,6 +135,12 @@ namespace Tests
                 Assert.Contains("AppInfoPager \"page 1 of 2\"", app.Do("wait"));
                 app.Device.Run(() => app.Device.Top.FindViewById<Android.Support.V4.View.ViewPager>(GalroRio.Resource.Id.AppInfoPager).SetCurrentItem(1, true));
                 Assert.Contains("AppInfoPager \"page 2 of 2\"", app.Do("dump"));
+            }
+            using (var app = new AppHarness(data: d => System.IO.File.WriteAllText(d + "/puntivendita.json", System.IO.File.ReadAllText(d + "/puntivendita.json").Replace("101_2.jpg", "101_3.jpg"))))
+            {
+                var missing = app.Do("tap mapbtn", "item PVList 2", "item listView 0", "tap imgphoto", "wait");
+                Assert.Contains("AppInfoPager \"page 1 of 2\"", missing);
+                Assert.DoesNotContain("Caricamento immagini", missing);
             }
             using (var app = new AppHarness(offline: true, storage: null, settings: null))
             {
@@ -167,6 +179,8 @@ namespace Tests
                 Assert.Contains("[0] Trattoria Il Portico", left);
                 Assert.Single(PuntoVendita.Getpreferiti());
                 Assert.Contains("txttitolo \"Trattoria Il Portico\"", app.Do("tap modify_button_commercio", "item listView1 0"));
+                app.Do("key Back", "tap list_button");
+                Assert.Equal("ListaCategorie ListaPreferiti ListaComune", app.Stack);
             }
         }
 
@@ -183,6 +197,7 @@ namespace Tests
                 Assert.Contains("txttitolo \"Forno Sereni\"", app.Do("info Forno Sereni"));
                 Assert.Contains("activity: ListaCategorie", app.Do("key Back", "tap panorama_button"));
                 Assert.Contains("activity: ListaComune", app.Do("tap btnMappe", "tap list_button"));
+                Assert.Equal("ListaCategorie ListaComune", app.Stack);
             }
         }
 

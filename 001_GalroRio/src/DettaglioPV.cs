@@ -443,6 +443,7 @@ namespace GalroRio
 			{
 				Intent intent = new Intent(this, typeof(DettaglioPV));
 				intent.PutExtra("CurPv", PvClicked.ID);
+				intent.PutExtra("Desc", Intent.GetStringExtra("Desc"));
 				StartActivity(intent);
 				Finish();
 			}

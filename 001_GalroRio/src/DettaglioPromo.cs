@@ -70,13 +70,13 @@ namespace GalroRio
 			ImageButton tabbtn2 = FindViewById<ImageButton>(Resource.Id.btnElvavo);
 			tabbtn2.Click += delegate {
 				Android.Content.Intent intent= new Android.Content.Intent (this, typeof(ListaComune));
-				this.Intent.AddFlags(ActivityFlags.ReorderToFront);
+				intent.AddFlags(ActivityFlags.ReorderToFront);
 				this.StartActivity (intent);
 			};
 			ImageButton tabbtn3 = FindViewById<ImageButton>(Resource.Id.btnMappe);
 			tabbtn3.Click += delegate {
 				Android.Content.Intent intent= new Android.Content.Intent(this, typeof(Mappe));
-				this.Intent.AddFlags(ActivityFlags.ReorderToFront);
+				intent.AddFlags(ActivityFlags.ReorderToFront);
 				this.StartActivity(intent);
 			};
 

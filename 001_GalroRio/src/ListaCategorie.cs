@@ -57,14 +57,13 @@ namespace GalroRio
 			ImageButton tabbtn2 = FindViewById<ImageButton>(Resource.Id.btnElvavo);
 			tabbtn2.Click += delegate {
 				Android.Content.Intent intent= new Android.Content.Intent (this, typeof(ListaComune));
-				// The flag is added to this activity's own intent, not to the one being started.
-				this.Intent.AddFlags(ActivityFlags.ReorderToFront);
+				intent.AddFlags(ActivityFlags.ReorderToFront);
 				this.StartActivity (intent);
 			};
 			ImageButton tabbtn3 = FindViewById<ImageButton>(Resource.Id.btnMappe);
 			tabbtn3.Click += delegate {
 				Android.Content.Intent intent= new Android.Content.Intent(this, typeof(Mappe));
-				this.Intent.AddFlags(ActivityFlags.ReorderToFront);
+				intent.AddFlags(ActivityFlags.ReorderToFront);
 				this.StartActivity(intent);
 			};
 

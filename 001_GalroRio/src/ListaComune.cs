@@ -627,6 +627,7 @@ namespace GalroRio
 			QuaraNix.PuntoVendita pv = (visibleItems ?? tableItems)[e.Position];
 			Intent intent = new Intent(this, typeof(DettaglioPV));
 			intent.PutExtra("CurPv", pv.ID);
+			intent.PutExtra("Desc", Intent.GetStringExtra("Desc"));
 			StartActivity(intent); 
 		}
 		

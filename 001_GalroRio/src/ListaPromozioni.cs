@@ -66,14 +66,14 @@ namespace GalroRio {
             var b=FindViewById<ImageButton>(Resource.Id.list_button);
             b.Click += (object sender, EventArgs ea) => {
                 Intent i = new Intent(this,typeof(ListaComune));
-                Intent.AddFlags(ActivityFlags.ReorderToFront);
+                i.AddFlags(ActivityFlags.ReorderToFront);
                 StartActivity(i);
                 return;
             };
             var b2=FindViewById<ImageButton>(Resource.Id.map_button);
             b2.Click += (object sender, EventArgs ea) => {
                 Intent i = new Intent(this,typeof(Mappe));
-                Intent.AddFlags(ActivityFlags.ReorderToFront);
+                i.AddFlags(ActivityFlags.ReorderToFront);
                 StartActivity(i);
                 return;
             };

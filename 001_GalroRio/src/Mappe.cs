@@ -52,7 +52,7 @@ namespace GalroRio {
             var b2=FindViewById<ImageButton>(Resource.Id.panorama_button);
             b2.Click += (object sender, EventArgs ea) => {
                 Intent i = new Intent(this,typeof(ListaCategorie));
-                Intent.AddFlags(ActivityFlags.ReorderToFront);
+                i.AddFlags(ActivityFlags.ReorderToFront);
                 StartActivity(i);
                 Finish();
                 return;
@@ -60,7 +60,7 @@ namespace GalroRio {
             var b3=FindViewById<ImageButton>(Resource.Id.list_button);
             b3.Click += (object sender, EventArgs ea) => {
                 Intent i = new Intent(this,typeof(ListaComune));
-                Intent.AddFlags(ActivityFlags.ReorderToFront);
+                i.AddFlags(ActivityFlags.ReorderToFront);
                 StartActivity(i);
                 Finish();
                 return;

@@ -391,8 +391,10 @@ namespace Android
             lock (fixWaiters) fixWaiters.Add(answer);
         }
 
+        /// <summary>A GPS fix; with GPS off the device delivers none.</summary>
         public void Fix(double lat, double lon)
         {
+            if (!GpsEnabled) return;
             var loc = new Location(LocationManager.GpsProvider) { Latitude = lat, Longitude = lon };
             LocationManager.last = loc;
             foreach (var l in LocationManager.Listeners) Post(() => l.OnLocationChanged(loc));
@@ -415,7 +417,7 @@ namespace Android
                 case "type": Run(() => ((TextView)View(arg(1))).Text = parts.Length > 2 ? parts[2] : ""); break;
                 case "key": Run(() => Key((Keycode)Enum.Parse(typeof(Keycode), arg(1)))); break;
                 case "dialog": Run(() => Press(line.Trim().Substring(7))); break;
-                case "link": Run(() => FindAll<Android.Webkit.WebView>(Top.Window.DecorView).First(w => w.Visibility == ViewStates.Visible).ClickLink(arg(1))); break;
+                case "link": Run(() => FindAll<Android.Webkit.WebView>(Top.Window.DecorView).Last(w => w.Visibility == ViewStates.Visible).ClickLink(arg(1))); break;
                 case "gps": Fix(double.Parse(arg(1), System.Globalization.CultureInfo.InvariantCulture), double.Parse(arg(2), System.Globalization.CultureInfo.InvariantCulture)); Idle(); break;
                 case "result": Run(() => Result(line.Trim().Split(' '))); break;
                 case "broadcast": Broadcast(line.Trim().Split(' ')); Idle(); break;

@@ -249,8 +249,16 @@ namespace Android.Media
             using (var img = System.Drawing.Image.FromFile(filename))
             {
                 var p = img.PropertyIdList.Contains(0x0112) ? img.GetPropertyItem(0x0112) : null;
-                orientation = p == null ? 0 : BitConverter.ToUInt16(p.Value, 0);
+                orientation = p == null ? 0 : MotorolaOrder(filename) ? p.Value[0] << 8 | p.Value[1] : BitConverter.ToUInt16(p.Value, 0);
             }
+        }
+        /// <summary>libgdiplus hands a tag's bytes over in the file's own order, which the EXIF header declares.</summary>
+        static bool MotorolaOrder(string filename)
+        {
+            var head = new byte[65536];
+            int read;
+            using (var f = System.IO.File.OpenRead(filename)) read = f.Read(head, 0, head.Length);
+            return System.Text.Encoding.ASCII.GetString(head, 0, read).Contains("Exif\0\0MM");
         }
         public int GetAttributeInt(string tag, int defaultValue) => tag == TagOrientation && orientation != 0 ? orientation : defaultValue;
     }

@@ -276,7 +276,7 @@ namespace UrlImageViewHelper
         void OnLoaded(ImageView imageView, Android.Graphics.Drawables.Drawable loadedDrawable, string url, bool loadedFromCache);
     }
 
-    /// <summary>Downloads an image through the normal HTTP stack and shows it when it arrives.</summary>
+    /// <summary>Downloads an image through the normal HTTP stack and shows it when it arrives; the callback hears of failures too.</summary>
     public static class ExtensionMethods
     {
         static readonly Dictionary<string, Android.Graphics.Bitmap> cache = new Dictionary<string, Android.Graphics.Bitmap>();
@@ -302,6 +302,7 @@ namespace UrlImageViewHelper
                 }
                 catch (Exception) { }
                 if (bm != null) Android.Device.Current.Post(() => Shown(view, bm, url, false, callback));
+                else if (callback != null) Android.Device.Current.Post(() => callback.OnLoaded(view, null, url, false));
             });
         }
 
