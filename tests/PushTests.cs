@@ -44,6 +44,7 @@ namespace Tests
         {
             using (var app = new AppHarness())
             {
+                app.Do("rotate");
                 Assert.Contains("notification: Mercato domenica", app.Do("push {\"title\":\"Mercato domenica\",\"u\":\"1\"}"));
                 SplashActivity splash = null;
                 app.Device.Lifecycle += (a, step) => { if (step == "OnStart" && a is SplashActivity s) splash = s; };

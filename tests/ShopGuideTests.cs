@@ -50,6 +50,9 @@ namespace Tests
                 Assert.DoesNotContain("Macelleria", found);
                 Assert.Contains("txttitolo \"Forno Sereni\"", app.Do("item listView 0"));
                 Assert.Contains("Macelleria", app.Do("key Back", "type searchfield"));
+                app.Sql("insert into PUNTI_VENDITA (ID, TITOLO, CATEG_M, INDIRIZZO) values (120, 'Senza posizione', '11', 'Via Nuova')");
+                Assert.Contains("[0] Senza posizione | Elvavo Via Nuova \n", app.Do("key Back", "item PVList 3"));
+                Assert.Contains("txttitolo \"Senza posizione\"", app.Do("item listView 0"));
             }
         }
 
@@ -101,6 +104,11 @@ namespace Tests
                 Assert.Contains("action=android.settings.LOCATION_SOURCE_SETTINGS", app.Do("dialog OK"));
                 Assert.Contains("toast: Impossibile calcolare le indicazioni stradali", app.Do("tap ImgSendTo", "dialog No"));
             }
+            using (var app = new AppHarness(settings: d => d.MapsApp = false))
+            {
+                app.Do("gps 45.5512 9.2990", "tap mapbtn", "item PVList 2", "item listView 0");
+                Assert.Contains("toast: Impossibile trovare l'applicazione delle mappe", app.Do("tap ImgSendTo") + app.Do("wait"));
+            }
         }
 
         [Fact]
@@ -131,8 +139,15 @@ namespace Tests
         {
             using (var app = new AppHarness())
             {
-                Assert.Contains("activity: Slide", app.Do("tap mapbtn", "item PVList 2", "item listView 0", "tap imgphoto"));
-                Assert.Contains("AppInfoPager \"page 1 of 2\"", app.Do("wait"));
+                app.Do("tap mapbtn", "item PVList 2", "item listView 0", "wait");
+                app.Server.Gate.Reset();
+                using (new System.Threading.Timer(_ => app.Server.Gate.Set(), null, 3000, System.Threading.Timeout.Infinite))
+                {
+                    var slow = app.Do("tap imgphoto");
+                    Assert.Contains("activity: Slide", slow);
+                    Assert.DoesNotContain("Caricamento immagini", slow);
+                    Assert.Contains("AppInfoPager \"page 1 of 2\"", app.Do("wait"));
+                }
                 app.Device.Run(() => app.Device.Top.FindViewById<Android.Support.V4.View.ViewPager>(GalroRio.Resource.Id.AppInfoPager).SetCurrentItem(1, true));
                 Assert.Contains("AppInfoPager \"page 2 of 2\"", app.Do("dump"));
             }
@@ -145,8 +160,9 @@ namespace Tests
             using (var app = new AppHarness(offline: true, storage: null, settings: null))
             {
                 PuntoVendita.InsertPV(new PuntoVendita { ID = 9, titolo = "F", idcateg = 10, testo = "", indirizzo = "", inevidenza = "", logo = "", apertura = "", Foto1 = "http://www.galrorio.example/foto/101_1.jpg" });
-                var closed = app.Do("tap mapbtn", "item PVList 2", "item listView 0", "tap imgphoto");
-                Assert.Contains("toast: Impossibile connettersi ad internet per scaricare le foto", closed);
+                var tapped = app.Do("tap mapbtn", "item PVList 2", "item listView 0", "tap imgphoto");
+                var closed = app.Do("wait");
+                Assert.Contains("toast: Impossibile connettersi ad internet per scaricare le foto", tapped + closed);
                 Assert.Contains("activity: DettaglioPV", closed);
             }
         }
@@ -198,6 +214,14 @@ namespace Tests
                 Assert.Contains("activity: ListaCategorie", app.Do("key Back", "tap panorama_button"));
                 Assert.Contains("activity: ListaComune", app.Do("tap btnMappe", "tap list_button"));
                 Assert.Equal("ListaCategorie ListaComune", app.Stack);
+            }
+            using (var app = new AppHarness(settings: d => d.Manufacturer = "samsung"))
+            {
+                app.Sql("insert into PUNTI_VENDITA (ID, TITOLO, INDIRIZZO, LATITUDINE, LONGITUDINE) values (120, 'Senza categoria', 'Via Nuova', 45.5502, 9.2989)");
+                var map = app.Do("tap mapsbtn", "wait", "tap list_button", "tap mapsbtn", "wait");
+                Assert.Equal(8, map.Split('\n').Count(l => l.Contains("marker \"")));
+                Assert.Contains("marker \"Senza categoria\" 45.5502,9.2989 \"Via Nuova \"\n", map);
+                Assert.Equal(8, app.Do("info Forno Sereni", "key Back", "wait").Split('\n').Count(l => l.Contains("marker \"")));
             }
         }
 

@@ -52,6 +52,17 @@ namespace Tests
                 Assert.DoesNotContain("01/01/2000", asked);
                 Assert.Equal(0L, app.Sql("select count(*) from PUNTI_VENDITA where ID = 102"));
             }
+            using (var app = new AppHarness(launch: false))
+            {
+                var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                try
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("it-IT");
+                    QuaraNix.AppDelegate.Aggiornadati();
+                }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+                Assert.Equal("45.5512 45.5489", app.Sql("select group_concat(quote(LATITUDINE), ' ') from PUNTI_VENDITA where ID in (101, 102)"));
+            }
         }
 
         [Fact]
@@ -82,6 +93,7 @@ namespace Tests
                 Assert.Contains("txtTestoDettaglio \"AMMINISTRAZIONE\"", screen);
                 Assert.Contains("amministrazione.html\"", screen);
                 Assert.Contains("started: action=android.intent.action.VIEW data=http://www.comune.elvavo.example/", app.Do("link http://www.comune.elvavo.example/"));
+                Assert.Contains("started: action=android.intent.action.VIEW data=https://www.comune.elvavo.example/albo", app.Do("link https://www.comune.elvavo.example/albo"));
                 Assert.Contains("/html/storia.html\"", app.Do("link storia.html"));
                 var mail = app.Do("link mailto:info@comune.elvavo.example");
                 Assert.Contains("android.intent.action.CHOOSER", mail);

@@ -46,7 +46,9 @@ namespace GalroRio
             }
             view.FindViewById<TextView>(Resource.Id.txtTitle).Text = item.Desc;
             // The asset stream must exist at that path, or Open throws and the row is not drawn.
-            Bitmap img = global::Android.Graphics.BitmapFactory.DecodeStream(this.context.Assets.Open(item.Icona));
+            Bitmap img;
+            using (var stream = this.context.Assets.Open(item.Icona))
+                img = global::Android.Graphics.BitmapFactory.DecodeStream(stream);
             view.FindViewById<ImageView>(Resource.Id.imgItemIcon).SetImageBitmap(img);
             img.Dispose();
             img = null;

@@ -129,7 +129,7 @@ namespace GalroRio
     {
         public override Boolean ShouldOverrideUrlLoading(WebView view, string url)
         {
-            if (url.Contains("http://"))
+            if (url.Contains("http://") || url.Contains("https://"))
             {
                 Intent i = new Intent(Intent.ActionView, global::Android.Net.Uri.Parse(url));
                 view.Context.StartActivity(i);

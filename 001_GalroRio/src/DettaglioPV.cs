@@ -57,9 +57,7 @@ namespace GalroRio
 						try {
 								geolocator.GetPositionAsync (5000).ContinueWith (t => {
 										if (!t.IsFaulted && !t.IsCanceled) {
-												QuaraNix.AppDelegate.CurLoc = new Android.Locations.Location ("gps");
-												QuaraNix.AppDelegate.CurLoc.Latitude = t.Result.Latitude;
-												QuaraNix.AppDelegate.CurLoc.Longitude = t.Result.Longitude;
+												QuaraNix.AppDelegate.CurLoc = new Android.Locations.Location ("gps") { Latitude = t.Result.Latitude, Longitude = t.Result.Longitude };
 										} 
 								});
 						} catch (Exception) {
@@ -375,7 +373,7 @@ namespace GalroRio
 			{
 				HttpWebRequest req = WebRequest.Create("http://www.shopguide.example/ws.asmx/Visualizzato?" + "idPuntoVendita=" + CurPV.ID + "&sistOp=ANDROID&SOVers=" + Build.VERSION.Release+"&password=YOUR_SERVICE_PASSWORD") as  HttpWebRequest;
 				req.Method = "GET";
-				await req.GetResponseAsync();
+				(await req.GetResponseAsync()).Dispose();
 			}
 			catch (Exception) {}
 		}

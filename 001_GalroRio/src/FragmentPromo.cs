@@ -30,7 +30,7 @@ namespace GalroRio
 
             _view.FindViewById<TextView>(Resource.Id.txtTitle).Text = CurPromo.titoloPuntov.ToUpper();
             _view.FindViewById<TextView>(Resource.Id.txtDetailTitle).Text = CurPromo.titolo.ToUpper();
-            _view.FindViewById<TextView>(Resource.Id.txtDetailDesc).Text = CurPromo.testo;
+            _view.FindViewById<TextView>(Resource.Id.txtDetailDesc).Text = CurPromo.testo.Replace("''","'");
 
             Button btnDetail = _view.FindViewById<Button>(Resource.Id.btnPiu);
             // The button opens the detail of the shop that runs the promotion.

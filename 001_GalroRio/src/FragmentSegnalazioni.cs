@@ -79,7 +79,7 @@ namespace GalroRio
     {
       // The orientation is locked to the current physical rotation while the report is checked and
       // sent, so a rotation cannot recreate the activity under the progress dialog; every exit
-      // path below restores FullSensor.
+      // path below restores FullSensor while the activity is there.
       Activity.RequestedOrientation = getScreenOrientation();
       nome.Error = null;
       cognome.Error = null;
@@ -127,13 +127,16 @@ namespace GalroRio
       }
 
       var dlg = ProgressDialog.Show(Activity, "Invio in corso", "Attendere prego");
+      // The fragment has no Activity once its activity is gone, so the pool thread posts through
+      // the one it was started from, and the result is shown only while there is one.
+      var activity = Activity;
 
       // The upload runs on a pool thread so the UI stays responsive; field texts are read there,
       // and every UI change goes back through RunOnUiThread.
       ThreadPool.QueueUserWorkItem(o =>
       {
         var bOK = inviasegnalazione();
-        Activity.RunOnUiThread(() =>
+        activity.RunOnUiThread(() =>
         {
           // Dismiss can throw if the window that showed the dialog is gone by the time the upload
           // ends, and that is ignored so the result alert still appears.
@@ -147,16 +150,18 @@ namespace GalroRio
         });
         if (bOK)
         {
-          Activity.RunOnUiThread(() =>
+          activity.RunOnUiThread(() =>
           {
+            if (Activity == null) return;
             ((BaseFragmentActivity)Activity).Alert("Segnalazione Inviata", "Conferma");
             Activity.RequestedOrientation = Android.Content.PM.ScreenOrientation.FullSensor;
           });
         }
         else
         {
-          Activity.RunOnUiThread(() =>
+          activity.RunOnUiThread(() =>
           {
+            if (Activity == null) return;
             ((BaseFragmentActivity)Activity).Alert("Impossibile inviare la segnalazione, riprovare più tardi.", "Errore");
             Activity.RequestedOrientation = Android.Content.PM.ScreenOrientation.FullSensor;
           });
@@ -585,9 +590,7 @@ namespace GalroRio
             {
               if (!t.IsFaulted && !t.IsCanceled)
               {
-                AppDelegate.CurLoc = new Location("gps");
-                AppDelegate.CurLoc.Latitude = t.Result.Latitude;
-                AppDelegate.CurLoc.Longitude = t.Result.Longitude;
+                AppDelegate.CurLoc = new Location("gps") { Latitude = t.Result.Latitude, Longitude = t.Result.Longitude };
                 position = new LatLng(AppDelegate.CurLoc.Latitude, AppDelegate.CurLoc.Longitude);
               }
             });

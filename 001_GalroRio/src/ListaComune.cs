@@ -84,9 +84,9 @@ namespace GalroRio
 		            }  
 		            catch (ActivityNotFoundException nfe) 
 		            {  
-		                // A toast needs the UI thread, but startmappenav runs from DoInBackground,
-		                // which is not on it.
-		                Toast.MakeText (mcont, "Impossibile trovare l'applicazione delle mappe. Assicurarsi che sia installata corettamente", ToastLength.Long).Show ();  
+		                // A toast needs the UI thread, and startmappenav runs from DoInBackground,
+		                // which is not on it: the toast is posted there.
+		                ((Activity) mcont).RunOnUiThread (() => Toast.MakeText (mcont, "Impossibile trovare l'applicazione delle mappe. Assicurarsi che sia installata corettamente", ToastLength.Long).Show ());  
 		            }  
 		        }  
 		}
@@ -118,6 +118,7 @@ namespace GalroRio
 		OptionMenu mainMenu;
 		
 		public static bool isfirst;
+		EventHandler<NotificaricevutaEventArgs> notificaRicevuta;
 		protected override void OnCreate (Bundle bundle)
 		{
 			
@@ -219,10 +220,9 @@ namespace GalroRio
 				QuaraNix.Notifiche.setLetta(n.ID);
 			}
 			
-			// A handler is added on a static event each time OnCreate runs, and it is never
-			// removed. Every re-creation therefore adds another subscriber that holds on to this
-			// activity.
-			SplashActivity.NotificaRicevuta += (sender, e) => {
+			// A handler is added on a static event each time OnCreate runs, and OnDestroy removes
+			// it, so a re-created activity leaves no subscriber behind.
+			SplashActivity.NotificaRicevuta += notificaRicevuta = (sender, e) => {
 				RunOnUiThread(()=>{
 					try {
 						QuaraNix.Notifiche n1 = QuaraNix.Notifiche.getNotifica();
@@ -294,6 +294,12 @@ namespace GalroRio
 				mapsintent.AddFlags(ActivityFlags.ReorderToFront);
 				StartActivity(mapsintent);
 			};			
+		}
+		
+		protected override void OnDestroy ()
+		{
+			SplashActivity.NotificaRicevuta -= notificaRicevuta;
+			base.OnDestroy ();
 		}
 		
 		protected override void OnSaveInstanceState (Bundle outState)
@@ -504,9 +510,7 @@ namespace GalroRio
 						geolocator.GetPositionAsync(timeout:5000).ContinueWith(t =>
 				        {
 				            if (!t.IsFaulted && !t.IsCanceled) {
-								AppDelegate.CurLoc = new Location ("gps");
-								AppDelegate.CurLoc.Latitude = t.Result.Latitude;
-								AppDelegate.CurLoc.Longitude = t.Result.Longitude;
+								AppDelegate.CurLoc = new Location ("gps") { Latitude = t.Result.Latitude, Longitude = t.Result.Longitude };
 				            }
 				        });
 					} catch(Exception e) {

@@ -90,9 +90,9 @@ namespace GalroRio {
         }
         /// <summary>
         /// Fills the static icon cache shared by all instances, keyed "map_" + category icon name.
-        /// Categories 1 and 2 get no map icon. The catch is outside the loop, so any failure ends
-        /// loading and leaves the cache partly filled. That includes a missing asset, or two
-        /// categories with the same icon, which makes Add throw.
+        /// Categories 1 and 2 get no map icon; two categories with the same icon share its entry.
+        /// The catch is outside the loop, so any failure, such as a missing asset, ends loading
+        /// and leaves the cache partly filled.
         /// </summary>
         public static void caricaiconemappa(Context cont,int mDpi) {
             try {
@@ -105,7 +105,7 @@ namespace GalroRio {
                         var bm2=adjustImage(bm,mDpi);
                         var bmdesc=BitmapDescriptorFactory.FromBitmap(bm2);
                         // The key must match the lookup in AggiungiMarkers, or that lookup throws.
-                        iconemappa.Add("map_"+cat.Icona,bmdesc);
+                        iconemappa["map_"+cat.Icona]=bmdesc;
                         stream.Close();
                         stream.Dispose();
                         stream=null;
@@ -212,6 +212,7 @@ namespace GalroRio {
                     // back empty.
                     if (manufactures.ToLower()=="samsung") {
                         _map.Clear();
+                        Curpunti.Clear();
                     }
                 }
             } catch (Exception) {
@@ -220,8 +221,8 @@ namespace GalroRio {
 
  
         /// <summary>
-        /// Runs off the UI thread. Only the option building happens here. AddMarker and the
-        /// dictionary updates are posted to the UI thread.
+        /// Runs off the UI thread. Only the option building happens here. The Curpunti check,
+        /// AddMarker and the dictionary updates are posted to the UI thread.
         /// </summary>
         void AggiungiMarkers() {
             List<PuntoVendita> listaimp = PuntoVendita.getPVLatLong(position.Latitude,position.Longitude);
@@ -233,23 +234,24 @@ namespace GalroRio {
                 caricaiconemappa (this,mDpi);
             }
             foreach (var p in listaimp) {
-                // Shops that already have an entry in Curpunti are skipped.
-                if(!Curpunti.ContainsValue(p)) {
-                    Categoria cc=new Categoria();
-                    cc.LoadById(p.idcateg);
-                    // Throws if the shop's category icon was not loaded into the cache.
-                    var micona=iconemappa["map_"+cc.Icona];
-                    var snippet=p.IndirizzoCompleto();
-                    var mapOption = new MarkerOptions().SetPosition(new LatLng(p.latitudine,p.longitudine)).InvokeIcon(micona).SetSnippet(snippet).SetTitle(p.titolo);
-                    // Marker creation must run on the UI thread. The marker Id only exists after
-                    // AddMarker, so it has to be the Curpunti key.
-                    RunOnUiThread(()=> {
-                        Marker m=_map.AddMarker(mapOption);
-                        Curmark.Add(m);
-                        Curpunti.Add(m.Id,p);
-                    });
-                    GC.Collect(0);
-                }
+                Categoria cc=new Categoria();
+                cc.LoadById(p.idcateg);
+                // A shop whose category icon is not in the cache gets the map's default marker.
+                BitmapDescriptor micona;
+                iconemappa.TryGetValue("map_"+cc.Icona, out micona);
+                var snippet=p.IndirizzoCompleto();
+                var mapOption = new MarkerOptions().SetPosition(new LatLng(p.latitudine,p.longitudine)).InvokeIcon(micona).SetSnippet(snippet).SetTitle(p.titolo);
+                // Marker creation must run on the UI thread. The marker Id only exists after
+                // AddMarker, so it has to be the Curpunti key.
+                RunOnUiThread(()=> {
+                    // Shops that already have an entry in Curpunti are skipped. The check is made
+                    // here, on the UI thread that writes Curpunti, so a second task adds no copy.
+                    foreach (var q in Curpunti.Values) if (q.ID == p.ID) return;
+                    Marker m=_map.AddMarker(mapOption);
+                    Curmark.Add(m);
+                    Curpunti.Add(m.Id,p);
+                });
+                GC.Collect(0);
             }
         }
         public override void OnLowMemory ()

@@ -141,7 +141,7 @@ namespace GalroRio
 						imageIntent.SetAction (Intent.ActionGetContent);
 						
 						if((int)Android.OS.Build.VERSION.SdkInt > 10){
-							imageIntent.PutExtra("EXTRA_LOCAL_ONLY",true);
+							imageIntent.PutExtra(Intent.ExtraLocalOnly,true);
 						}
 						StartActivityForResult (Intent.CreateChooser (imageIntent, "Scegli foto"), Segnalazione.PickImageId);
 					};
@@ -266,7 +266,7 @@ namespace GalroRio
 			if (cursor == null) {
 				return contentURI.Path;
 			} else {
-				cursor.MoveToFirst ();
+				bool row = cursor.MoveToFirst ();
 				int idx = cursor.GetColumnIndex (MediaStore.Images.ImageColumns.Data);
 				
 				if (contentURI.ToString ().StartsWith ("content://com.")) {
@@ -278,7 +278,8 @@ namespace GalroRio
 						return fileloc;
 					}
 				}
-				string res = cursor.GetString (idx);
+				// Without a row or a data column, the URI's own path is taken, as with no cursor.
+				string res = row && idx != -1 ? cursor.GetString (idx) : contentURI.Path;
 				cursor.Close ();
 				return res;
 			}
@@ -307,8 +308,12 @@ namespace GalroRio
 				/*Create an output stream*/
 				Java.IO.OutputStream os = new Java.IO.FileOutputStream (f);
 				/*Call the CopyStream to copy the file's contents*/
-				CopyStream (ref inpStream, ref os);						
-				os.Close ();
+				try {
+					CopyStream (ref inpStream, ref os);
+				} finally {
+					os.Close ();
+					inpStream.Close ();
+				}
 				Android.Graphics.Bitmap bmp = Android.Graphics.BitmapFactory.DecodeFile (f.AbsolutePath);				
 				return f.AbsolutePath;
 			} catch (System.Exception e) {
@@ -631,9 +636,7 @@ namespace GalroRio
 						
 						position.ContinueWith (t => {
 							if (!(t.IsFaulted || t.IsCanceled)) {
-								QuaraNix.AppDelegate.CurLoc = new Location ("gps");
-								QuaraNix.AppDelegate.CurLoc.Latitude = t.Result.Latitude;
-								QuaraNix.AppDelegate.CurLoc.Longitude = t.Result.Longitude;
+								QuaraNix.AppDelegate.CurLoc = new Location ("gps") { Latitude = t.Result.Latitude, Longitude = t.Result.Longitude };
 								this.position = new LatLng (QuaraNix.AppDelegate.CurLoc.Latitude, QuaraNix.AppDelegate.CurLoc.Longitude);
 							}
 						});

@@ -47,9 +47,13 @@ namespace GalroRio
             // The page count is fixed to the number of URLs, not to the number of images loaded.
             cont = urls.Length;
             mPager = FindViewById<ViewPager>(Resource.Id.AppInfoPager);
-            // A test connection is opened here. With no reachable network, a toast is shown and
-            // the activity closes.
-            if(hasActiveInternetConnection())
+            // A test connection is opened on a pool thread, so a slow network does not hold up the
+            // UI thread; the outcome is handled back on it. With no reachable network, a toast is
+            // shown and the activity closes.
+            Task.Run(() => hasActiveInternetConnection()).ContinueWith(t => RunOnUiThread(() => {
+            if (IsFinishing)
+                return;
+            if(t.Result)
             {
                 pd = ProgressDialog.Show(this, "Attendere", "Caricamento immagini in corso..",true,true);
                 // Image views are built on a background task. Only OnLoaded touches the pager, and
@@ -79,11 +83,13 @@ namespace GalroRio
                                     }
                                     catch(System.Exception)
                                     {
-                                        
+                                        // The image is shown empty; the pager still opens.
+                                        OnLoaded(imm, null, urls[i], false);
                                     }
                                 }
                                 // OnLoaded may already have added this view, so the check prevents
                                 // a duplicate entry.
+                                lock (Images)
                                 if (!Images.Contains(imm))
                                 {
                                     Images.Add(imm);
@@ -122,7 +128,7 @@ namespace GalroRio
                 Toast.MakeText(this, "Impossibile connettersi ad internet per scaricare le foto", ToastLength.Short).Show();
                 this.Finish();
             }
-           
+            }));
         }
 
         public class TestAdapter : FragmentPagerAdapter
@@ -192,6 +198,7 @@ namespace GalroRio
         {
             RunOnUiThread(() => 
                 {
+                    lock (Images)
                     if (!Images.Contains<ImageView>(imageView))
                     {
                         Images.Add((ImageViewExt)imageView);

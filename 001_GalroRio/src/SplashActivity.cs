@@ -108,7 +108,7 @@ namespace GalroRio
                 } 
                 else if (intent.HasExtra("UNREGISTER_EVENT"))
                 {
-                    doOnUnregisteredError(intent.Extras.GetString("UNREGISTER_EVENT"));
+                    doOnUnregistered(intent.Extras.GetString("UNREGISTER_EVENT"));
                 }
                 else if (intent.HasExtra("REGISTER_ERROR_EVENT"))
                 {
@@ -116,7 +116,7 @@ namespace GalroRio
                 }
                 else if (intent.HasExtra("UNREGISTER_ERROR_EVENT"))
                 {
-                    doOnUnregistered(intent.Extras.GetString("UNREGISTER_ERROR_EVENT"));
+                    doOnUnregisteredError(intent.Extras.GetString("UNREGISTER_ERROR_EVENT"));
                 }
 
                 // resetIntentValues clears this activity's own Intent, not the intent passed in.

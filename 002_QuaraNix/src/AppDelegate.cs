@@ -270,7 +270,7 @@ namespace QuaraNix
 			  {	
 			    try
 			    {
-			      System.IO.File.Create(nomeFileNoImg);
+			      System.IO.File.Create(nomeFileNoImg).Dispose();
 			    }
 			    catch (Exception)
 			    { }
@@ -424,6 +424,7 @@ namespace QuaraNix
             //read the datastream.
 			
 			 string hub_result = reader.ReadToEnd();
+			 response.Close();
 			
 			
 			 using (var sr = new StringReader(hub_result))
@@ -454,8 +455,8 @@ namespace QuaraNix
 							pp.Foto4=p.foto4;
 							pp.Foto5=p.foto5;
 							pp.inevidenza=p.inEvidenza;
-							pp.latitudine=Convert.ToDouble(p.latitudine.Replace(",","."));
-							pp.longitudine=Convert.ToDouble(p.longitudine.Replace(",","."));
+							pp.latitudine=Convert.ToDouble(p.latitudine.Replace(",","."), System.Globalization.CultureInfo.InvariantCulture);
+							pp.longitudine=Convert.ToDouble(p.longitudine.Replace(",","."), System.Globalization.CultureInfo.InvariantCulture);
 							
 						if(pp.latitudine.ToString().Contains("E")||pp.longitudine.ToString().Contains("E"))
 						{
@@ -519,6 +520,7 @@ namespace QuaraNix
             //read the datastream.
 			
 			string hub_result = reader.ReadToEnd();
+			response.Close();
 			
 			
 			 using (var sr = new StringReader(hub_result))
@@ -584,6 +586,8 @@ namespace QuaraNix
    				}
 					catch(Exception)
 					{
+						// The date of the last update stays, so the promotion is asked for again.
+						aggiornadata=false;
 					}
 
 					}
@@ -627,6 +631,7 @@ namespace QuaraNix
             //read the datastream.
 			
 			string hub_result = reader.ReadToEnd();
+			response.Close();
 			if(hub_result!="")
 			{
 				try{
@@ -683,8 +688,8 @@ namespace QuaraNix
 			// Compute screen size
 					DisplayMetrics dm = new DisplayMetrics();
 					a.WindowManager.DefaultDisplay.GetMetrics(dm);
-					float screenWidth  = dm.WidthPixels / dm.Ydpi;
-					float screenHeight = dm.HeightPixels / dm.Xdpi;
+					float screenWidth  = dm.WidthPixels / dm.Xdpi;
+					float screenHeight = dm.HeightPixels / dm.Ydpi;
 					double size = Math.Sqrt(Math.Pow(screenWidth, 2) + Math.Pow(screenHeight, 2));
 					// Tablet yes or no?
 					if (size >= 8) {

@@ -117,9 +117,11 @@ namespace QuaraNix
             {
                 PuntoVendita pv = new PuntoVendita();
                 pv.ID = Convert.ToInt32(reader3["ID"]);
-                pv.latitudine = Convert.ToDouble(reader3["latitudine"]);			
-                pv.longitudine = Convert.ToDouble(reader3["longitudine"]);
-                pv.distanza = Convert.ToDouble(reader3["Distanza"]);
+                // latitudine and longitudine have no ifnull in this query, so a NULL reads as 0, as
+                // it does in the others; distance gives NULL for it, read as 0 too.
+                pv.latitudine = reader3["latitudine"] is DBNull ? 0 : Convert.ToDouble(reader3["latitudine"]);			
+                pv.longitudine = reader3["longitudine"] is DBNull ? 0 : Convert.ToDouble(reader3["longitudine"]);
+                pv.distanza = reader3["Distanza"] is DBNull ? 0 : Convert.ToDouble(reader3["Distanza"]);
                 pv.Foto1 = reader3["Foto1"].ToString();
                 pv.Foto2 = reader3["Foto2"].ToString();
                 pv.Foto3 = reader3["Foto3"].ToString();
@@ -258,9 +260,9 @@ namespace QuaraNix
             {
  
                 ID = Convert.ToInt32(reader3["ID"]);
-                // A direct cast to double, so a NULL coordinate (DBNull) throws here.
-                latitudine = (double)reader3["latitudine"];
-                longitudine = (double)reader3["longitudine"];
+                // A NULL coordinate reads as 0, as in the list queries.
+                latitudine = reader3["latitudine"] is DBNull ? 0 : (double)reader3["latitudine"];
+                longitudine = reader3["longitudine"] is DBNull ? 0 : (double)reader3["longitudine"];
                 idcateg = Convert.ToInt32(reader3["idcateg"]);
                 Foto1 = reader3["Foto1"].ToString();
                 Foto2 = reader3["Foto2"].ToString();
@@ -308,10 +310,11 @@ namespace QuaraNix
                
                 PuntoVendita pv = new PuntoVendita();
                 pv.ID = Convert.ToInt32(reader3["ID"]);
-                pv.idcateg = Convert.ToInt32(reader3["idcateg"]);
+                // ifnull turns a NULL CATEG_M into an empty string, which reads as no category (0).
+                pv.idcateg = reader3["idcateg"].ToString() == "" ? 0 : Convert.ToInt32(reader3["idcateg"]);
                 pv.latitudine = Convert.ToDouble(reader3["latitudine"]);
                 pv.longitudine = Convert.ToDouble(reader3["longitudine"]);
-                pv.distanza = Convert.ToDouble(reader3["Distanza"]);
+                pv.distanza = reader3["Distanza"] is DBNull ? 0 : Convert.ToDouble(reader3["Distanza"]);
                 pv.Foto1 = reader3["Foto1"].ToString();
                 pv.Foto2 = reader3["Foto2"].ToString();
                 pv.Foto3 = reader3["Foto3"].ToString();

@@ -113,6 +113,7 @@ namespace Android.App
 
         public void RunOnUiThread(Action action) => Device.Current.RunOnUiThread(action);
         public void Finish() => Device.Current.Finish(this);
+        public bool IsFinishing => finishing;
         public void StartActivityForResult(Intent intent, int requestCode) => Device.Current.StartActivity(this, intent, requestCode);
         public void SetResult(Result resultCode, Intent data = null) { this.resultCode = resultCode; resultData = data; }
         public Android.Database.ICursor ManagedQuery(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder)
@@ -245,7 +246,9 @@ namespace Android.Widget
     {
         readonly string text;
         Toast(string text) { this.text = text; }
-        public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast(text);
+        /// <summary>As on Android, a toast needs a thread with a looper: here, the UI thread.</summary>
+        public static Toast MakeText(Context context, string text, ToastLength duration) => Device.Current.OnUiThread ? new Toast(text)
+            : throw new Java.Lang.RuntimeException("Can't create handler inside thread that has not called Looper.prepare()");
         public void Show() => Device.Current.Toast(text);
     }
 }
@@ -313,6 +316,7 @@ namespace Android.Content
         public const string ExtraSubject = "android.intent.extra.SUBJECT";
         public const string ExtraIntent = "android.intent.extra.INTENT";
         public const string ExtraTitle = "android.intent.extra.TITLE";
+        public const string ExtraLocalOnly = "android.intent.extra.LOCAL_ONLY";
         public const string CategoryDefault = "android.intent.category.DEFAULT";
         public const string CategoryLauncher = "android.intent.category.LAUNCHER";
 
@@ -487,7 +491,8 @@ namespace Android.OS
             OnPreExecute();
             System.Threading.ThreadPool.QueueUserWorkItem(_ =>
             {
-                var r = DoInBackground(@params);
+                Java.Lang.Object r;
+                try { r = DoInBackground(@params); } catch (Exception e) { Device.Current.Crash(e); return; }
                 Device.Current.Post(() => OnPostExecute(r));
             });
             return this;
@@ -496,7 +501,7 @@ namespace Android.OS
 
     public static class Build
     {
-        public static string Manufacturer => "stand-in";
+        public static string Manufacturer => Device.Current.Manufacturer;
         public static string Model => "GalroRio device";
         public static class VERSION
         {

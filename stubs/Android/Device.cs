@@ -29,6 +29,8 @@ namespace Android
         public bool Tablet, Offline, Verbose;
         public bool GpsEnabled = true;
         public bool CameraApp = true;
+        public bool MapsApp = true;
+        public string Manufacturer = "stand-in";
         public string PhoneNumber = "";
         public string Storage;
         public readonly string AppFolder;
@@ -127,6 +129,9 @@ namespace Android
             while (Volatile.Read(ref pending) > 0)
                 using (var done = new ManualResetEventSlim()) { Post(done.Set); done.Wait(); }
         }
+
+        /// <summary>An exception that ended a background thread of the app ends the app, as on Android.</summary>
+        public void Crash(Exception e) { Interlocked.CompareExchange(ref crash, e, null); Console.Error.WriteLine("FATAL EXCEPTION\n" + e); }
 
         void ThrowCrash()
         {
@@ -227,7 +232,7 @@ namespace Android
             if (type == null)
             {
                 // Another app's activity: only the maps app is installed among the explicit ones.
-                if (intent.Component != null && intent.Component.PackageName != "com.google.android.apps.maps")
+                if (intent.Component != null && (intent.Component.PackageName != "com.google.android.apps.maps" || !MapsApp))
                     throw new ActivityNotFoundException("Unable to find explicit activity class " + intent.Component.ClassName);
                 lock (output) output.Add("started: " + Describe(intent));
                 if (requestCode >= 0) awaiting = (from as Activity, requestCode, intent);

@@ -108,6 +108,7 @@ namespace Java.Lang
         public Exception(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
     public class Error : Throwable { public Error(string message) : base(message) { } }
+    public class RuntimeException : Exception { public RuntimeException(string message) : base(message) { } }
     public class ClassNotFoundException : Exception { public ClassNotFoundException(string name) : base(name) { } }
     public class NoSuchMethodError : Error { public NoSuchMethodError(string name) : base(name) { } }
     public class OutOfMemoryError : Error { public OutOfMemoryError(string message) : base(message) { } }

@@ -111,15 +111,16 @@ namespace SeldeVel.Push.Utils
 			args[0] = new JValue(native_p0);
 			args[1] = new JValue(native_p1);
 
-			NetworkUtils.NetworkResult result = Java.Lang.Object.GetObject<NetworkUtils.NetworkResult>(
-				JNIEnv.CallStaticObjectMethod(class_ref, id_makeRequest_Ljava_util_Map_Ljava_lang_String_, args),
-				JniHandleOwnership.TransferLocalRef);
-
-			// Deleted only after the call returns, since Java reads both arguments during it; an
-			// exception from the call skips these deletes.
-			JNIEnv.DeleteLocalRef(native_p0);
-			JNIEnv.DeleteLocalRef(native_p1);
-			return result;
+			try {
+				return Java.Lang.Object.GetObject<NetworkUtils.NetworkResult>(
+					JNIEnv.CallStaticObjectMethod(class_ref, id_makeRequest_Ljava_util_Map_Ljava_lang_String_, args),
+					JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Deleted only after the call returns or throws, since Java reads both arguments
+				// during it.
+				JNIEnv.DeleteLocalRef(native_p0);
+				JNIEnv.DeleteLocalRef(native_p1);
+			}
 		}
 	}
 }
