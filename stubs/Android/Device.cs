@@ -101,7 +101,7 @@ namespace Android
             foreach (var action in queue.GetConsumingEnumerable())
             {
                 try { action(); }
-                catch (Exception e) { crash = crash ?? e; Console.Error.WriteLine("FATAL EXCEPTION: main\n" + e); }
+                catch (Exception e) { Crash(e); }
                 finally { Interlocked.Decrement(ref pending); }
             }
         }
@@ -130,8 +130,8 @@ namespace Android
                 using (var done = new ManualResetEventSlim()) { Post(done.Set); done.Wait(); }
         }
 
-        /// <summary>An exception that ended a background thread of the app ends the app, as on Android.</summary>
-        public void Crash(Exception e) { Interlocked.CompareExchange(ref crash, e, null); Console.Error.WriteLine("FATAL EXCEPTION\n" + e); }
+        /// <summary>An exception that ended the UI thread or a background thread of the app ends the app, as on Android.</summary>
+        public void Crash(Exception e) { Interlocked.CompareExchange(ref crash, e, null); Console.Error.WriteLine("FATAL EXCEPTION: " + (Thread.CurrentThread.Name ?? "AsyncTask") + "\n" + e); }
 
         void ThrowCrash()
         {
