@@ -33,9 +33,9 @@ namespace GalroRio
 		
 		private GoogleMap _map;
         private SupportMapFragment _mapFragment;     
-        private Marker _polarBearMarker;
+        private Marker _shopMarker;
 		private LatLng position;
-		private string _gotoMauiMarkerId;
+		private string _shopMarkerId;
 		private SlidingDrawer drawer;
 		private bool  Ispreferito;
 		public Xamarin.Geolocation.Geolocator geolocator;
@@ -93,8 +93,7 @@ namespace GalroRio
 					SetContentView (Resource.Layout.dettagliopv);
 					listView = FindViewById<ListView>(Resource.Id.lstViewPV);
 					if (listView != null) {
-						TextView txttitolo = (TextView)FindViewById<TextView>(Resource.Id.titolosinistra);
-						txttitolo.Text=Intent.GetStringExtra("Desc");
+						FindViewById<TextView>(Resource.Id.titolosinistra).Text=Intent.GetStringExtra("Desc");
 						// The location lookup may still be running, so with no location yet the
 						// list falls back to the plain category query without coordinates.
 						if ( QuaraNix.AppDelegate.CurLoc ==null) 
@@ -106,7 +105,7 @@ namespace GalroRio
 						shownItems = tableItems;
 						listView.Adapter = new GalroRio.Adapters.ListaPVAdapter(this,tableItems);
 						listView.ItemClick += new EventHandler<AdapterView.ItemClickEventArgs>(OnListItemClick);
-						EditText myTextBox=(EditText)this.FindViewById(Resource.Id.EditText1);
+						EditText myTextBox=FindViewById<EditText>(Resource.Id.EditText1);
 						myTextBox.TextChanged+=new EventHandler<Android.Text.TextChangedEventArgs>(OnTextChange);
 						myTextBox.ClearFocus();
 					}
@@ -140,18 +139,14 @@ namespace GalroRio
 
 			if (Ispreferito) 
 			{
-				ImageButton myprefer;
-				myprefer=this.FindViewById<ImageButton>(Resource.Id.imgFavorite);
-				myprefer.SetImageDrawable (this.Resources.GetDrawable(Resource.Drawable.btn_xbg_white));
+				FindViewById<ImageButton>(Resource.Id.imgFavorite).SetImageDrawable (this.Resources.GetDrawable(Resource.Drawable.btn_xbg_white));
 			} 
 			ImageButton sharebtn=FindViewById<ImageButton>(Resource.Id.ImgShare);
 			sharebtn.Click += delegate {
 				GoFB();
 			};
 
-			ImageButton sednav;
-			sednav=this.FindViewById<ImageButton>(Resource.Id.ImgSendTo);
-			sednav.Click += delegate
+			FindViewById<ImageButton>(Resource.Id.ImgSendTo).Click += delegate
 			{
 				direzioni();
 			};		
@@ -163,9 +158,7 @@ namespace GalroRio
 				{
 					PuntoVendita.AddFavourite(CurPV.ID);
 					Toast.MakeText(this,"Aggiunto ai preferiti correttamente",ToastLength.Short).Show();
-					ImageButton myprefer;
-					myprefer=FindViewById<ImageButton>(Resource.Id.imgFavorite);
-					myprefer.SetImageDrawable (this.Resources.GetDrawable(Resource.Drawable.btn_xbg_white));
+					FindViewById<ImageButton>(Resource.Id.imgFavorite).SetImageDrawable (this.Resources.GetDrawable(Resource.Drawable.btn_xbg_white));
 				}
 			};
 	
@@ -189,15 +182,9 @@ namespace GalroRio
 			}
 	
 				position = new Android.Gms.Maps.Model.LatLng(CurPV.latitudine, CurPV.longitudine);
-				TextView labeltitolo;
-				labeltitolo = FindViewById<TextView>(Resource.Id.txttitolo);
-				labeltitolo.Text =CurPV.titolo;
-				TextView labelindirizzo;
-				labelindirizzo = FindViewById<TextView>(Resource.Id.txtindirizzo);
-				labelindirizzo.Text = CurPV.IndirizzoCompleto();
-				TextView labeldescrizione;
-				labeldescrizione = FindViewById<TextView>(Resource.Id.txtdescrizione);
-				labeldescrizione.Text = CurPV.testo ;
+				FindViewById<TextView>(Resource.Id.txttitolo).Text =CurPV.titolo;
+				FindViewById<TextView>(Resource.Id.txtindirizzo).Text = CurPV.IndirizzoCompleto();
+				FindViewById<TextView>(Resource.Id.txtdescrizione).Text = CurPV.testo ;
 	
 	
 			// An empty field hides its whole row. The same rule applies to fax, site, e-mail,
@@ -206,9 +193,7 @@ namespace GalroRio
 				RelativeLayout mytelefono = FindViewById<RelativeLayout>(Resource.Id.box1);
 				mytelefono.Visibility = ViewStates.Gone;
 			} else {
-				TextView mytxttelefono;
-				mytxttelefono=FindViewById<TextView>(Resource.Id.telefono);
-				mytxttelefono.Text=CurPV.telefono;
+				FindViewById<TextView>(Resource.Id.telefono).Text=CurPV.telefono;
 				RelativeLayout mytelefono = FindViewById<RelativeLayout>(Resource.Id.box1);
 				mytelefono.Click += delegate{
 					Intent intent = new Intent(Intent.ActionDial);
@@ -220,17 +205,13 @@ namespace GalroRio
 				RelativeLayout myfax = FindViewById<RelativeLayout>(Resource.Id.deviderfax);
 				myfax.Visibility = ViewStates.Gone;
 			} else {
-				TextView mytxtfax;
-				mytxtfax=FindViewById<TextView>(Resource.Id.Fax);
-				mytxtfax.Text=CurPV.fax;
+				FindViewById<TextView>(Resource.Id.Fax).Text=CurPV.fax;
 			}
 			if (CurPV.sito=="") {			
 				RelativeLayout myurl = FindViewById<RelativeLayout>(Resource.Id.boxwww);
 				myurl.Visibility = ViewStates.Gone;
 			} else {
-				TextView mytxtwww;
-				mytxtwww=FindViewById<TextView>(Resource.Id.www);
-				mytxtwww.Text=CurPV.sito;
+				FindViewById<TextView>(Resource.Id.www).Text=CurPV.sito;
 				RelativeLayout myurl = FindViewById<RelativeLayout>(Resource.Id.boxwww);
 				myurl.Click += delegate{
 					// Only addresses without "http" get a prefix, so "https" addresses are left
@@ -249,9 +230,7 @@ namespace GalroRio
 					RelativeLayout myemail = FindViewById<RelativeLayout>(Resource.Id.devider3);
 					myemail.Visibility = ViewStates.Gone;
 				} else {
-					TextView mytxtemail;
-					mytxtemail=FindViewById<TextView>(Resource.Id.Email);
-					mytxtemail.Text=CurPV.email;
+					FindViewById<TextView>(Resource.Id.Email).Text=CurPV.email;
 					RelativeLayout myemaill = FindViewById<RelativeLayout>(Resource.Id.devider3);
 
 					myemaill.Click += delegate {
@@ -304,17 +283,13 @@ namespace GalroRio
 						RelativeLayout myapertura = FindViewById<RelativeLayout>(Resource.Id.devider4);
 						myapertura.Visibility = ViewStates.Gone;
 					} else {
-						TextView mytxtaper;
-						mytxtaper=FindViewById<TextView>(Resource.Id.Apertura);
-						mytxtaper.Text=CurPV.apertura;
+						FindViewById<TextView>(Resource.Id.Apertura).Text=CurPV.apertura;
 					}
 					if (CurPV.inevidenza=="") {			
 						RelativeLayout myinev = FindViewById<RelativeLayout>(Resource.Id.devider5);
 						myinev.Visibility = ViewStates.Gone;
 					} else {
-						TextView mytxtinev;
-						mytxtinev=FindViewById<TextView>(Resource.Id.Inevidenza);
-						mytxtinev.Text=CurPV.inevidenza;
+						FindViewById<TextView>(Resource.Id.Inevidenza).Text=CurPV.inevidenza;
 					}
 				
 
@@ -402,8 +377,8 @@ namespace GalroRio
 		public void OnTextChange(object sender, EventArgs e)
 		{
 
-			EditText myTextBox=(EditText)this.FindViewById(Resource.Id.EditText1);
-			string cerca=myTextBox.Text.ToString();
+			EditText myTextBox=FindViewById<EditText>(Resource.Id.EditText1);
+			string cerca=myTextBox.Text;
 
 			List<QuaraNix.PuntoVendita> MyfilteredPuntoVendita = new List<QuaraNix.PuntoVendita>();
 
@@ -417,9 +392,7 @@ namespace GalroRio
 				}
 			}
 
-			ListView listaEventi;
-
-			listaEventi = (ListView)this.FindViewById (Resource.Id.lstViewPV);
+			ListView listaEventi = FindViewById<ListView> (Resource.Id.lstViewPV);
 
 			// This is kept in step with the new adapter so that click positions map to the
 			// filtered shops.
@@ -470,7 +443,7 @@ namespace GalroRio
 			drawer.Close ();
 		}
 
-		private void AddInitialPolarBarToMap()
+		private void AddShopMarkerToMap()
 		{
 			//Create a marker in the map
 			Categoria curCateg = new Categoria();
@@ -481,7 +454,7 @@ namespace GalroRio
 				// the screen density.
 				if (Mappe.iconemappa != null && Mappe.iconemappa.ContainsKey("map_" + curCateg.Icona)) {
 					BitmapDescriptor bdicon = Mappe.iconemappa ["map_" + curCateg.Icona];
-					MarkerOptions markerOpt2 = new MarkerOptions ()
+					MarkerOptions markerOpt = new MarkerOptions ()
 
                 .SetSnippet(CurPV.IndirizzoCompleto())
 
@@ -489,15 +462,15 @@ namespace GalroRio
                 .SetPosition(position)
                 .SetTitle(CurPV.titolo);
 
-					_polarBearMarker = _map.AddMarker (markerOpt2);
-					_polarBearMarker.ShowInfoWindow ();
+					_shopMarker = _map.AddMarker (markerOpt);
+					_shopMarker.ShowInfoWindow ();
 				} else {
 					Stream input = Assets.Open ("map_" + curCateg.Icona);
 					Bitmap bmi = BitmapFactory.DecodeStream (input);
 					Bitmap scaledbmi = Mappe.adjustImage (bmi, myDpi);
 					BitmapDescriptor bd = BitmapDescriptorFactory.FromBitmap (scaledbmi);
 						
-					MarkerOptions markerOpt2 = new MarkerOptions ()
+					MarkerOptions markerOpt = new MarkerOptions ()
 
                 .SetSnippet(CurPV.IndirizzoCompleto())
 
@@ -508,10 +481,10 @@ namespace GalroRio
 					
 				
 
-					_polarBearMarker = _map.AddMarker (markerOpt2);
-					_polarBearMarker.ShowInfoWindow ();
+					_shopMarker = _map.AddMarker (markerOpt);
+					_shopMarker.ShowInfoWindow ();
 
-					_gotoMauiMarkerId = _polarBearMarker.Id;
+					_shopMarkerId = _shopMarker.Id;
 					input.Close ();
 					input.Dispose ();
 					scaledbmi.Dispose ();
@@ -527,15 +500,15 @@ namespace GalroRio
 				Bitmap scaledbmi = Mappe.adjustImage (bmi, myDpi);
 				BitmapDescriptor bd = BitmapDescriptorFactory.FromBitmap (scaledbmi);
 
-				MarkerOptions markerOpt2 = new MarkerOptions ()
+				MarkerOptions markerOpt = new MarkerOptions ()
 
 				.SetSnippet(CurPV.IndirizzoCompleto())
 
 				.InvokeIcon (bd).SetPosition (position).SetTitle (CurPV.titolo);
 
-				_polarBearMarker = _map.AddMarker (markerOpt2);
-				_polarBearMarker.ShowInfoWindow ();
-				_gotoMauiMarkerId = _polarBearMarker.Id;
+				_shopMarker = _map.AddMarker (markerOpt);
+				_shopMarker.ShowInfoWindow ();
+				_shopMarkerId = _shopMarker.Id;
 
 				input.Close ();
 				input.Dispose ();
@@ -640,7 +613,7 @@ namespace GalroRio
 				{
 					_map.MyLocationEnabled=true;
 					try {
-					AddInitialPolarBarToMap();
+					AddShopMarkerToMap();
 					}catch (Exception) {}
 					// Centres on the shop at zoom level 15.
 					_map.AnimateCamera(CameraUpdateFactory.NewLatLngZoom(position, 15));
