@@ -24,7 +24,7 @@ namespace GalroRio
     {
         ViewPager mPager;
         /// <summary>
-        /// These fields are static so the nested TestAdapter and TestFragment can reach them
+        /// These fields are static so the nested PhotoAdapter and PhotoFragment can reach them
         /// without an activity reference. OnCreate resets them on each start.
         /// </summary>
         public static List<ImageViewExt> Images;
@@ -58,7 +58,7 @@ namespace GalroRio
                 pd = ProgressDialog.Show(this, "Attendere", "Caricamento immagini in corso..",true,true);
                 // Image views are built on a background task. Only OnLoaded touches the pager, and
                 // it does so on the UI thread.
-                Task tas = new Task(() =>
+                Task task = new Task(() =>
                     {
                         for (int i = 0; i <= urls.Length - 1; i++)
                         {
@@ -121,7 +121,7 @@ namespace GalroRio
                         }
                     }
                 );
-                tas.Start();
+                task.Start();
             }
             else
             {
@@ -131,9 +131,9 @@ namespace GalroRio
             }));
         }
 
-        public class TestAdapter : FragmentPagerAdapter
+        public class PhotoAdapter : FragmentPagerAdapter
         {
-            public TestAdapter(Android.Support.V4.App.FragmentManager fm) : base(fm)
+            public PhotoAdapter(Android.Support.V4.App.FragmentManager fm) : base(fm)
             { }
 
             /// <summary>
@@ -146,20 +146,20 @@ namespace GalroRio
             public override Android.Support.V4.App.Fragment GetItem(int position)
             { 
                 
-                Slide.TestFragment frax = new Slide.TestFragment();
-                frax.img = Images[position];
-                return frax;
+                PhotoFragment fragment = new PhotoFragment();
+                fragment.img = Images[position];
+                return fragment;
 
             }
         }
 
-        public class TestFragment : Android.Support.V4.App.Fragment
+        public class PhotoFragment : Android.Support.V4.App.Fragment
         {
             public int position;
             public ImageViewExt img;
             public string url = "";
 
-            public TestFragment()
+            public PhotoFragment()
             {
                 // The fragment instance is retained across configuration changes.
                 base.RetainInstance = true;
@@ -206,7 +206,7 @@ namespace GalroRio
                     }
                     // The adapter is created only here, after the last image reports it has
                     // loaded.
-                    mPager.Adapter = new Slide.TestAdapter(SupportFragmentManager);
+                    mPager.Adapter = new PhotoAdapter(SupportFragmentManager);
                     mPager.SetOnPageChangeListener(this);
                     pd.Dismiss();
                 }
@@ -228,7 +228,7 @@ namespace GalroRio
         {
             // FragmentPagerAdapter tags its fragments as "android:switcher:<pager id>:<position>".
             // Here CurrentItem supplies the position.
-            var frag = (Slide.TestFragment)SupportFragmentManager.FindFragmentByTag(new StringBuilder().Append("android:switcher:").Append(Resource.Id.AppInfoPager).Append(":").Append(mPager.CurrentItem).ToString());
+            var frag = (PhotoFragment)SupportFragmentManager.FindFragmentByTag("android:switcher:" + Resource.Id.AppInfoPager + ":" + mPager.CurrentItem);
             frag.img.resetimage();
         }
         #endregion
