@@ -69,19 +69,19 @@ namespace GalroRio
             ImageButton btnCategorie = FindViewById<ImageButton>(Resource.Id.MenuCategoriePopup);
             btnCategorie.Click += delegate
             {
-                Intent newActivity2 = new Intent(this, typeof(ListaCategorie));
+                Intent intent = new Intent(this, typeof(ListaCategorie));
                 // ClearTop reuses an existing ListaCategorie lower in the stack and closes the
                 // activities above it, instead of stacking a new copy.
-                newActivity2.AddFlags(ActivityFlags.ClearTop);
-                StartActivity(newActivity2);
+                intent.AddFlags(ActivityFlags.ClearTop);
+                StartActivity(intent);
             };
 
             ImageButton btnMappe = FindViewById<ImageButton>(Resource.Id.MenuMappePopup);
             btnMappe.Click += delegate
             {
-                Intent newActivity3 = new Intent(this, typeof(Mappe));
-                newActivity3.AddFlags(ActivityFlags.ClearTop);
-                StartActivity(newActivity3);
+                Intent intent = new Intent(this, typeof(Mappe));
+                intent.AddFlags(ActivityFlags.ClearTop);
+                StartActivity(intent);
             };
 
 		
@@ -153,7 +153,7 @@ namespace GalroRio
                 // counts as handled.
                 try
                 {
-                    view.Context.StartActivity(Intent.CreateChooser(email, ("Invia email")));
+                    view.Context.StartActivity(Intent.CreateChooser(email, "Invia email"));
                 }
                 catch (Exception)
                 {

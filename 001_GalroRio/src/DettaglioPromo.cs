@@ -28,9 +28,8 @@ namespace GalroRio
 			RequestWindowFeature(Android.Views.WindowFeatures.NoTitle);
 			base.OnCreate (bundle);
 			AppDelegate.CheckOrient(this);
-			int CurPV = Intent.GetIntExtra ("CurPromo", 0);
 			CurPromo = new Promozioni ();
-			CurPromo.LoadByID (CurPV);
+			CurPromo.LoadByID (Intent.GetIntExtra ("CurPromo", 0));
             if(AppDelegate.isTablet)
 			{
 				SetContentView (Resource.Layout.layoutPromoTablet);
@@ -64,17 +63,17 @@ namespace GalroRio
 			FindViewById<TextView>(Resource.Id.txtDetailDesc).Text = CurPromo.testo.Replace("''","'");
 
 
-			ImageButton tabbtn1 = FindViewById<ImageButton>(Resource.Id.btnCommercio);
-			tabbtn1.Selected = true;
+			ImageButton btnCommercio = FindViewById<ImageButton>(Resource.Id.btnCommercio);
+			btnCommercio.Selected = true;
 
-			ImageButton tabbtn2 = FindViewById<ImageButton>(Resource.Id.btnElvavo);
-			tabbtn2.Click += delegate {
+			ImageButton btnElvavo = FindViewById<ImageButton>(Resource.Id.btnElvavo);
+			btnElvavo.Click += delegate {
 				Android.Content.Intent intent= new Android.Content.Intent (this, typeof(ListaComune));
 				intent.AddFlags(ActivityFlags.ReorderToFront);
 				this.StartActivity (intent);
 			};
-			ImageButton tabbtn3 = FindViewById<ImageButton>(Resource.Id.btnMappe);
-			tabbtn3.Click += delegate {
+			ImageButton btnMappe = FindViewById<ImageButton>(Resource.Id.btnMappe);
+			btnMappe.Click += delegate {
 				Android.Content.Intent intent= new Android.Content.Intent(this, typeof(Mappe));
 				intent.AddFlags(ActivityFlags.ReorderToFront);
 				this.StartActivity(intent);

@@ -66,19 +66,19 @@ namespace GalroRio {
                 adap.NotifyDataSetChanged();
                 return;
             };
-            var b3=FindViewById<ImageButton>(Resource.Id.panorama_button);
-            b3.Selected=true;
-            var b=FindViewById<ImageButton>(Resource.Id.list_button);
+            var panoramaButton=FindViewById<ImageButton>(Resource.Id.panorama_button);
+            panoramaButton.Selected=true;
+            var listButton=FindViewById<ImageButton>(Resource.Id.list_button);
             // Unlike the map screen, this screen does not call Finish, so it stays in the back
             // stack.
-            b.Click += (object sender, EventArgs ea) => {
+            listButton.Click += (object sender, EventArgs ea) => {
                 Intent i = new Intent(this,typeof(ListaComune));
                 i.AddFlags(ActivityFlags.ReorderToFront);
                 StartActivity(i);
                 return;
             };
-            var b2=FindViewById<ImageButton>(Resource.Id.map_button);
-            b2.Click += (object sender, EventArgs ea) => {
+            var mapButton=FindViewById<ImageButton>(Resource.Id.map_button);
+            mapButton.Click += (object sender, EventArgs ea) => {
                 Intent i = new Intent(this,typeof(Mappe));
                 i.AddFlags(ActivityFlags.ReorderToFront);
                 StartActivity(i);

@@ -33,14 +33,12 @@ namespace GalroRio {
                     curid=bundle.GetInt("ID",0);
                 }
                 if(curid>0) {
-                    var id=bundle.GetInt("ID");
-                    curid=id;
                     var ft = SupportFragmentManager.BeginTransaction ();
                     // Drops any earlier promo entry, so the back stack holds at most one
                     // promotion.
                     SupportFragmentManager.PopBackStackImmediate();
                     var ff= new FragmentPromo ();
-                    ff.idpromo=id;
+                    ff.idpromo=curid;
                     ft.Replace (Resource.Id.fragment_detail , ff);
                     ft.AddToBackStack(null);
                     ft.Commit ();
@@ -61,17 +59,17 @@ namespace GalroRio {
             listView.Adapter = new Adapters.PromozioniAdapter(this, tableItems);
 
             listView.ItemClick += OnListItemClick;
-            var b3=FindViewById<ImageButton>(Resource.Id.panorama_button);
-            b3.Selected=true;
-            var b=FindViewById<ImageButton>(Resource.Id.list_button);
-            b.Click += (object sender, EventArgs ea) => {
+            var panoramaButton=FindViewById<ImageButton>(Resource.Id.panorama_button);
+            panoramaButton.Selected=true;
+            var listButton=FindViewById<ImageButton>(Resource.Id.list_button);
+            listButton.Click += (object sender, EventArgs ea) => {
                 Intent i = new Intent(this,typeof(ListaComune));
                 i.AddFlags(ActivityFlags.ReorderToFront);
                 StartActivity(i);
                 return;
             };
-            var b2=FindViewById<ImageButton>(Resource.Id.map_button);
-            b2.Click += (object sender, EventArgs ea) => {
+            var mapButton=FindViewById<ImageButton>(Resource.Id.map_button);
+            mapButton.Click += (object sender, EventArgs ea) => {
                 Intent i = new Intent(this,typeof(Mappe));
                 i.AddFlags(ActivityFlags.ReorderToFront);
                 StartActivity(i);
@@ -122,27 +120,27 @@ namespace GalroRio {
 
 
         protected void OnListItemClick(object sender, Android.Widget.AdapterView.ItemClickEventArgs e) {
-            var curpv = tableItems[e.Position];
+            var curpromo = tableItems[e.Position];
             if (AppDelegate.isTablet) {
                 // Tapping the promotion already shown does nothing, so no duplicate back-stack
                 // entry is made.
-                if(curpv.ID==curid)
+                if(curpromo.ID==curid)
                     return;
                 // Removes the previous promotion's back-stack entry, so Back returns to the
                 // default pane and not through every promotion viewed.
                 SupportFragmentManager.PopBackStack();
                 var ft = SupportFragmentManager.BeginTransaction ();
                 var ff= new FragmentPromo ();
-                ff.idpromo=curpv.ID;
+                ff.idpromo=curpromo.ID;
                 // Set before the commit, so a quick second tap on the same row is ignored.
-                curid=curpv.ID;
+                curid=curpromo.ID;
                 ft.Replace (Resource.Id.fragment_detail , ff);
                 ft.AddToBackStack(null);
                 ft.Commit ();
             }else
             {
                 var intent = new Intent(this, typeof(DettaglioPromo));
-                intent.PutExtra("CurPromo",curpv.ID);
+                intent.PutExtra("CurPromo",curpromo.ID);
                 StartActivity(intent);
             }
         }

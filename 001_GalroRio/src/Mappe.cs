@@ -32,7 +32,7 @@ namespace GalroRio {
         public static Dictionary<string, BitmapDescriptor> iconemappa;
         OptionMenu mainMenu;
 
-        private string manufactures = Build.Manufacturer;
+        private string manufacturer = Build.Manufacturer;
 
         protected override void OnCreate (Bundle bundle) {
             AppDelegate.CheckTablet(this);
@@ -47,18 +47,18 @@ namespace GalroRio {
                 ImageView img=FindViewById<ImageView>(Resource.Id.logo);
                 img.SetImageResource(Resource.Drawable.back);
             }
-            var b=FindViewById<ImageButton>(Resource.Id.map_button);
-            b.Selected=true;
-            var b2=FindViewById<ImageButton>(Resource.Id.panorama_button);
-            b2.Click += (object sender, EventArgs ea) => {
+            var mapButton=FindViewById<ImageButton>(Resource.Id.map_button);
+            mapButton.Selected=true;
+            var panoramaButton=FindViewById<ImageButton>(Resource.Id.panorama_button);
+            panoramaButton.Click += (object sender, EventArgs ea) => {
                 Intent i = new Intent(this,typeof(ListaCategorie));
                 i.AddFlags(ActivityFlags.ReorderToFront);
                 StartActivity(i);
                 Finish();
                 return;
             };
-            var b3=FindViewById<ImageButton>(Resource.Id.list_button);
-            b3.Click += (object sender, EventArgs ea) => {
+            var listButton=FindViewById<ImageButton>(Resource.Id.list_button);
+            listButton.Click += (object sender, EventArgs ea) => {
                 Intent i = new Intent(this,typeof(ListaComune));
                 i.AddFlags(ActivityFlags.ReorderToFront);
                 StartActivity(i);
@@ -130,11 +130,9 @@ namespace GalroRio {
             int baseline=320;
             if(baseline==mDpi)
                 return image;
-            int nh = (int) ( image.Width * mDpi + baseline/2) / baseline; 
-            int nw = (int) ( image.Height * mDpi + baseline/2) / baseline; 
-            // nh is taken from the width and nw from the height, so the argument order is width
-            // then height.
-            Bitmap scaled = Bitmap.CreateScaledBitmap(image, nh,nw, true);
+            int nw = ( image.Width * mDpi + baseline/2) / baseline; 
+            int nh = ( image.Height * mDpi + baseline/2) / baseline; 
+            Bitmap scaled = Bitmap.CreateScaledBitmap(image, nw,nh, true);
             scaled.Density=mDpi;
             return scaled;
         }
@@ -190,7 +188,7 @@ namespace GalroRio {
                 _map.InfoWindowClick += MapOnInfowindowClick;
                 // On these devices OnPause clears every marker from the map, so they are rebuilt
                 // on each resume.
-                if(manufactures.ToLower()=="samsung") {
+                if(manufacturer.ToLower()=="samsung") {
                         new Task(()=>{
                             AggiungiMarkers();
                         }).Start();
@@ -210,7 +208,7 @@ namespace GalroRio {
                     _map.InfoWindowClick -= MapOnInfowindowClick;
                     // Must stay paired with the re-adding of markers in OnResume, or the map comes
                     // back empty.
-                    if (manufactures.ToLower()=="samsung") {
+                    if (manufacturer.ToLower()=="samsung") {
                         _map.Clear();
                         Curpunti.Clear();
                     }
@@ -265,9 +263,9 @@ namespace GalroRio {
         {
             Marker marker = infoClickEventArgs.P0;
             // Throws if the tapped marker has no entry in Curpunti.
-            var curpunti=Curpunti[marker.Id];
+            var pv=Curpunti[marker.Id];
             var intent = new Intent(this,typeof(DettaglioPV));
-            intent.PutExtra("CurPv",curpunti.ID);
+            intent.PutExtra("CurPv",pv.ID);
             if(AppDelegate.isTablet) {
                 // The detail screen is told to open full-screen on tablets.
                 intent.PutExtra("fullscreen",1);

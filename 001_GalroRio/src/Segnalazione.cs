@@ -70,20 +70,20 @@ namespace GalroRio
 				lt = FindViewById<LinearLayout> (Resource.Id.linearLayoutTasti);				
 				var _scrollview = FindViewById<ObservableScrollview> (Resource.Id.ScrollViewMain);
 				_scrollview.setScrollViewListener (this);
-				var btn6 = FindViewById<ImageButton> (Resource.Id.bottom_firstButton);
-				btn6.Selected = true;
-				var btn7 = FindViewById<ImageButton> (Resource.Id.bottom_secondButton);
+				var firstButton = FindViewById<ImageButton> (Resource.Id.bottom_firstButton);
+				firstButton.Selected = true;
+				var secondButton = FindViewById<ImageButton> (Resource.Id.bottom_secondButton);
 				
-				btn7.Click += (object sender, EventArgs  ea) => {
+				secondButton.Click += (object sender, EventArgs  ea) => {
 						
 					var myIntent = new Intent (this, typeof(ListaCategorie));
 					myIntent.AddFlags (ActivityFlags.ReorderToFront);
 					StartActivity (myIntent);
 					
 				};
-				var btn8 = FindViewById<ImageButton> (Resource.Id.bottom_thirdButton);
+				var thirdButton = FindViewById<ImageButton> (Resource.Id.bottom_thirdButton);
 				
-				btn8.Click += (object sender, EventArgs ea) => {					
+				thirdButton.Click += (object sender, EventArgs ea) => {					
 					var myIntent = new Intent (this, typeof(Mappe));
 					myIntent.AddFlags (ActivityFlags.ReorderToFront);
 					StartActivity (myIntent);						
@@ -140,7 +140,7 @@ namespace GalroRio
 						imageIntent.SetType ("image/*");
 						imageIntent.SetAction (Intent.ActionGetContent);
 						
-						if((int)Android.OS.Build.VERSION.SdkInt > 10){
+						if(Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.Honeycomb){
 							imageIntent.PutExtra(Intent.ExtraLocalOnly,true);
 						}
 						StartActivityForResult (Intent.CreateChooser (imageIntent, "Scegli foto"), Segnalazione.PickImageId);
@@ -253,7 +253,7 @@ namespace GalroRio
 		public bool IsValid (string emailaddress)
 		{
 			try {
-				MailAddress m = new MailAddress (emailaddress);
+				new MailAddress (emailaddress);
 				return true;
 			} catch (FormatException) {
 				return false;
@@ -357,9 +357,7 @@ namespace GalroRio
 				longitudine = position.Longitude;
 			}
 			
-			bool result = QuaraNix.AppDelegate.InviaSegnalazione(nome.Text, cognome.Text, email.Text, telefono.Text, segnalazione.Text, foto64, latitudine, longitudine);
-			
-			return result;
+			return QuaraNix.AppDelegate.InviaSegnalazione(nome.Text, cognome.Text, email.Text, telefono.Text, segnalazione.Text, foto64, latitudine, longitudine);
 		}
 
 		public  string ImageToBase64 (Android.Graphics.Bitmap image)
@@ -367,18 +365,14 @@ namespace GalroRio
 			using (System.IO.MemoryStream ms = new System.IO.MemoryStream()) {
 				image.Compress (Bitmap.CompressFormat.Jpeg, 100, ms);
 			
-				byte[] imageBytes = ms.ToArray ();
-			
-				string base64String = System.Convert.ToBase64String (imageBytes);
-				return base64String;
+				return System.Convert.ToBase64String (ms.ToArray ());
 			}
 		}
 		private string getTelnumber ()
 		{
 			Android.Telephony.TelephonyManager tm =
 	(Android.Telephony.TelephonyManager)GetSystemService (Context.TelephonyService);
-			string _phoneNumber = tm.Line1Number;
-			return _phoneNumber;
+			return tm.Line1Number;
 		}
 		
 		private void CreateDirectoryForPictures ()
@@ -611,7 +605,6 @@ namespace GalroRio
 		
 		void MapOnInfowindowClick (object sender, GoogleMap.InfoWindowClickEventArgs infoClickEventArgs)
 		{
-			Marker markercliccato = infoClickEventArgs.P0;
 			GC.Collect ( 0);
 		}
 		
