@@ -76,7 +76,7 @@ namespace GalroRio
 		{
 			if (isAppWentToBg) {
 				isAppWentToBg = false;
-				Log.Debug (TAG, "App is in foreground", ToastLength.Short);
+				Log.Debug (TAG, "App is in foreground");
 			}
 
 		}
@@ -97,7 +97,7 @@ namespace GalroRio
 		{
 			if (!isWindowFocused) {
 				isAppWentToBg = true;
-				Log.Debug (TAG, "App is Going to Background", ToastLength.Short);
+				Log.Debug (TAG, "App is Going to Background");
 			}
 
 		}

@@ -48,7 +48,7 @@ namespace GalroRio
             // The asset stream must exist at that path, or Open throws and the row is not drawn.
             Bitmap img;
             using (var stream = this.context.Assets.Open(item.Icona))
-                img = global::Android.Graphics.BitmapFactory.DecodeStream(stream);
+                img = BitmapFactory.DecodeStream(stream);
             view.FindViewById<ImageView>(Resource.Id.imgItemIcon).SetImageBitmap(img);
             img.Dispose();
             img = null;

@@ -92,7 +92,7 @@ namespace GalroRio
         private void creaimmagine()
         {
             curim = new ImageView(this.Activity);
-            LinearLayout.LayoutParams param = new LinearLayout.LayoutParams(-2, -1);
+            LinearLayout.LayoutParams param = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.MatchParent);
             param.Gravity = GravityFlags.Center;
             curim.SetScaleType(ImageView.ScaleType.CenterInside);
             curim.LayoutParameters = param;

@@ -372,7 +372,7 @@ namespace GalroRio
       {
         // Only a FormatException counts as invalid; any other exception from MailAddress, such as
         // one for an empty string, propagates to the caller.
-        System.Net.Mail.MailAddress m = new System.Net.Mail.MailAddress(emailaddress);
+        new System.Net.Mail.MailAddress(emailaddress);
 
         return true;
       }
@@ -421,11 +421,7 @@ namespace GalroRio
         // 4/3 of the JPEG size, so a 3 MB JPEG becomes roughly 4 MB of text.
         image.Compress(Bitmap.CompressFormat.Jpeg, 100, stream);
 
-        var bytes = stream.ToArray();
-
-        var base64 = System.Convert.ToBase64String(bytes);
-
-        return base64;
+        return System.Convert.ToBase64String(stream.ToArray());
       }
     }
 
@@ -433,9 +429,7 @@ namespace GalroRio
     {
       TelephonyManager tMgr = (TelephonyManager)Activity.GetSystemService(Context.TelephonyService);
       // Line1Number can be null or empty depending on the SIM and carrier.
-      var telnumber = tMgr.Line1Number;
-
-      return telnumber;
+      return tMgr.Line1Number;
     }
 
     private void CreateDirectoryForPictures()
@@ -561,7 +555,6 @@ namespace GalroRio
 
     void MapOnInfowindowClick(object sender, GoogleMap.InfoWindowClickEventArgs infoClickEventArgs)
     {
-      var unused = infoClickEventArgs.P0;
       GC.Collect(0);
     }
 

@@ -545,7 +545,7 @@ namespace GalroRio
 			listView.Adapter = new Adapters.ListaPVAdapter (this, tableItems);
 			listView.ItemClick += OnListItemClick;
 			
-			EditText ts = (EditText) this.FindViewById(Resource.Id.searchfield);
+			EditText ts = FindViewById<EditText>(Resource.Id.searchfield);
 			ts.TextChanged += OnTextChange;
 			ts.ClearFocus();
 			
@@ -600,8 +600,8 @@ namespace GalroRio
 		}
 				
 		public void OnTextChange(object sender, EventArgs e) {
-			EditText ts = (EditText) this.FindViewById(Resource.Id.searchfield);
-			string src = ts.Text.ToString();
+			EditText ts = FindViewById<EditText>(Resource.Id.searchfield);
+			string src = ts.Text;
 			List<QuaraNix.PuntoVendita> SearchItems = new List<QuaraNix.PuntoVendita>();
 			// add tableItems that contain the search text to SearchItems
 			foreach (QuaraNix.PuntoVendita p in tableItems) {
@@ -619,7 +619,7 @@ namespace GalroRio
 			// indexes it by the clicked position. If this list and the adapter drift apart, a
 			// click on row N opens the wrong shop or goes out of range.
 			visibleItems = SearchItems;
-			ListView listview = (ListView) this.FindViewById(Resource.Id.listView);
+			ListView listview = FindViewById<ListView>(Resource.Id.listView);
 			listview.Adapter = new Adapters.ListaPVAdapter(this, SearchItems);
 			listview.TextFilterEnabled = true;
 		}

@@ -43,7 +43,7 @@ namespace GalroRio
 
 
         // The event starts with an empty handler, so raising it needs no null check.
-        public static event EventHandler<NotificaricevutaEventArgs> NotificaRicevuta = (param0, param1) => { };
+        public static event EventHandler<NotificaricevutaEventArgs> NotificaRicevuta = delegate { };
         // This becomes true only after ListaComune is started. Until then, received messages are
         // stored but the event is not raised.
         public static bool partito = false;
@@ -150,8 +150,8 @@ namespace GalroRio
         {
             JsonSerializer serializer = new JsonSerializer();
             JsonTextReader reader = new JsonTextReader(new StringReader(message));
-            object json = serializer.Deserialize(reader, typeof(Dictionary<string, string>));
-            String titolo =((Dictionary<string, string>)json)["title"];
+            var json = serializer.Deserialize<Dictionary<string, string>>(reader);
+            String titolo = json["title"];
 
             // Makes sure the notifications table exists before inserting.
             Notifiche.checktabellanotifiche();

@@ -48,7 +48,7 @@ namespace GalroRio.Adapters
             view.FindViewById<TextView>(Resource.Id.txtTitle).Text = item.Desc;
             Bitmap img;
             using (var stream = this.context.Assets.Open(item.Icona))
-                img = global::Android.Graphics.BitmapFactory.DecodeStream(stream);
+                img = BitmapFactory.DecodeStream(stream);
             view.FindViewById<ImageView>(Resource.Id.imgItemIcon).SetImageBitmap(img);
             img.Dispose();
             img = null;

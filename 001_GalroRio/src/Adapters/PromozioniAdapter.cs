@@ -49,8 +49,7 @@ namespace GalroRio.Adapters
             }
             // titoloPuntov must not be null, or ToUpper throws while the row is drawn.
             view.FindViewById<TextView>(Resource.Id.txtTitle).Text = item.titoloPuntov.ToUpper();
-            string text = item.titolo;
-            view.FindViewById<TextView>(Resource.Id.txtDesc).Text = text;
+            view.FindViewById<TextView>(Resource.Id.txtDesc).Text = item.titolo;
             return view;
         }
     }

@@ -45,12 +45,12 @@ namespace GalroRio.Adapters
             {
                 view = context.LayoutInflater.Inflate(Resource.Layout.ListItemPreferiti, null);
             }
-            // The text is hidden and the title is stretched to full height (-1 means match parent)
-            // and centred vertically, so the row reads as one line.
+            // The text is hidden and the title is stretched to full height and centred vertically,
+            // so the row reads as one line.
             view.FindViewById<TextView>(Resource.Id.txtDesc).Visibility = ViewStates.Gone;
             TextView tt = view.FindViewById<TextView>(Resource.Id.txtTitle);
             tt.Text = item.Desc;
-            tt.LayoutParameters.Height = -1;
+            tt.LayoutParameters.Height = ViewGroup.LayoutParams.MatchParent;
             tt.Gravity =  GravityFlags.CenterVertical;
             return view;
         }
