@@ -74,10 +74,10 @@ namespace Tests
             {
                 app.Do("wait");
                 var p = new Promozioni(); p.LoadByID(1);
-                Assert.Equal(new DateTime(2026, 12, 1), p.datainzio);
+                Assert.Equal(new DateTime(2026, 12, 1), p.datainizio);
                 Assert.Equal(new DateTime(2030, 1, 31), p.datafine);
                 p.LoadByID(2);
-                Assert.Equal(new DateTime(2026, 12, 10, 8, 30, 0), p.datainzio);
+                Assert.Equal(new DateTime(2026, 12, 10, 8, 30, 0), p.datainizio);
                 Assert.Equal(new DateTime(2030, 1, 6, 23, 59, 0), p.datafine);
                 p.LoadByID(3);
                 Assert.Equal(new DateTime(2030, 2, 1), p.datafine);

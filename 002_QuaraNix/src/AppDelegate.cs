@@ -113,7 +113,7 @@ namespace QuaraNix
         // Lets tell everyone how to get the File Path to our working folder..
         #region static File Path
 		
-		public static string AppFileptah()
+		public static string AppFilePath()
 		{
 			
 			var file = System.IO.Path.Combine(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath, "BCM");
@@ -129,13 +129,13 @@ namespace QuaraNix
     	public static string getDbPath()
 		{
 			
-			var file = System.IO.Path.Combine(AppFileptah(), "Galrorio.db");
+			var file = System.IO.Path.Combine(AppFilePath(), "Galrorio.db");
 			return file;
 		}	
 		
 		public static string htmlPath()
 		{
-			var file = System.IO.Path.Combine(AppFileptah(), "html");
+			var file = System.IO.Path.Combine(AppFilePath(), "html");
 			return file;
 		}
 		
@@ -216,7 +216,7 @@ namespace QuaraNix
 		/// </param>
 		public static void ricontrollazip(Context cont)
 		{
-			var zip = Path.Combine(AppFileptah(), "html.zip");
+			var zip = Path.Combine(AppFilePath(), "html.zip");
 			try{
 				
 								string lcRootPath = htmlPath();
@@ -241,7 +241,7 @@ namespace QuaraNix
 				{
 					// Write out the file..
 					
-					var outfile = System.IO.Path.Combine(AppFileptah(), "html.zip");
+					var outfile = System.IO.Path.Combine(AppFilePath(), "html.zip");
 				
 					using (var bw = new BinaryWriter(new FileStream(outfile, FileMode.Create)))
 					{
@@ -298,8 +298,8 @@ namespace QuaraNix
         /// <remarks></remarks>
         public static bool IsGpsEnabled()
         {
-            LocationManager locationManager = (LocationManager) Android.App.Application.Context.GetSystemService("location");
-            return locationManager.IsProviderEnabled("gps");
+            LocationManager locationManager = (LocationManager) Android.App.Application.Context.GetSystemService(Context.LocationService);
+            return locationManager.IsProviderEnabled(LocationManager.GpsProvider);
         }
 
 
@@ -311,7 +311,7 @@ namespace QuaraNix
 		public static void CopyDatabaseIfNeeded(Context cont)
 		{
 			
-			var appFolder = AppFileptah();
+			var appFolder = AppFilePath();
 			
 			if (!Directory.Exists(appFolder)) //Create the app folder if it does not exist.
 			{
@@ -500,10 +500,10 @@ namespace QuaraNix
                 	Android.Util.Log.Error("GalroRio","Errore WS Promozioni "+ex.Message);
                 }
 			}
-			catch(Exception pvssyncr)
+			catch(Exception ex)
 			{
 				
-					Android.Util.Log.Error("errorePVasync",pvssyncr.ToString());
+					Android.Util.Log.Error("errorePVasync",ex.ToString());
 				
 				aggiornadata=false;
 			}
@@ -540,10 +540,10 @@ namespace QuaraNix
 					pp.numPDV=Convert.ToInt32(p.idPuntoVendita);
 					pp.testo=p.testo;
 					pp.titolo=p.titolo;
-					var sep2 = new[] { '/' };
+					var sep = new[] { '/' };
 					if(p.dataFine.Contains("/"))
 					{
-					var datasplit = p.dataFine.Split(sep2);
+					var datasplit = p.dataFine.Split(sep);
 					if(datasplit[2].Contains(":"))
 					{
 						var datasplitora = datasplit[2].Split(new char[] {' '});
@@ -563,22 +563,22 @@ namespace QuaraNix
 					
 					if(p.dataInizio.Contains("/"))
 					{
-					var datasplit1 = p.dataInizio.Split(sep2);
+					var datasplit1 = p.dataInizio.Split(sep);
 					if(datasplit1[2].Contains(":"))
 					{
 						var datasplitora = datasplit1[2].Split(new char[] {' '});
 						int anno = Convert.ToInt32(datasplitora[0]);
 						var oraminutosec = datasplitora[1].Split(new char[] {':'});
-						pp.datainzio = new DateTime(anno,Convert.ToInt32(datasplit1[1]),Convert.ToInt32(datasplit1[0]),Convert.ToInt32(oraminutosec[0]),Convert.ToInt32(oraminutosec[1]),Convert.ToInt32(oraminutosec[2]));
+						pp.datainizio = new DateTime(anno,Convert.ToInt32(datasplit1[1]),Convert.ToInt32(datasplit1[0]),Convert.ToInt32(oraminutosec[0]),Convert.ToInt32(oraminutosec[1]),Convert.ToInt32(oraminutosec[2]));
 					}
 					else
 					{
-						pp.datainzio = new DateTime(Convert.ToInt32(datasplit1[2]),Convert.ToInt32(datasplit1[1]),Convert.ToInt32(datasplit1[0]));	
+						pp.datainizio = new DateTime(Convert.ToInt32(datasplit1[2]),Convert.ToInt32(datasplit1[1]),Convert.ToInt32(datasplit1[0]));	
 					}
 					}
 					else
 					{
-						pp.datainzio = Convert.ToDateTime(p.dataInizio);
+						pp.datainizio = Convert.ToDateTime(p.dataInizio);
 					}
 					
 					Promozioni.InsertPromo(pp);
@@ -635,20 +635,20 @@ namespace QuaraNix
 			if(hub_result!="")
 			{
 				try{
-					var dirnews =System.IO.Path.Combine(AppFileptah(), "html");
-			    	bool exists = Directory.Exists(dirnews);
+					var dirhtml =System.IO.Path.Combine(AppFilePath(), "html");
+			    	bool exists = Directory.Exists(dirhtml);
 						if(!exists)
 						{
-						Directory.CreateDirectory(dirnews);
+						Directory.CreateDirectory(dirhtml);
 						}
 						WebClient webClient = new WebClient();
-						var pdf =System.IO.Path.Combine(AppFileptah(), "html.zip");
+						var zip =System.IO.Path.Combine(AppFilePath(), "html.zip");
                           System.Uri url=new System.Uri(hub_result);
                         
                           
                                      try{
 								webClient.Encoding = Encoding.UTF8;
-                                webClient.DownloadFile(url,pdf);
+                                webClient.DownloadFile(url,zip);
 								
 								
 								
@@ -656,7 +656,7 @@ namespace QuaraNix
 								
 								try{
 									
-								ExtractZipFile(pdf,"",dirnews);
+								ExtractZipFile(zip,"",dirhtml);
 								}	catch(Exception ex)
 									{
 										aggiornadata=false;

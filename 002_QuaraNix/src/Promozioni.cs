@@ -30,7 +30,7 @@ namespace QuaraNix
 		public int numPDV { get; set; }
 		public string testo { get; set; }
 		public string titolo { get; set; }
-		public DateTime datainzio { get; set; }
+		public DateTime datainizio { get; set; }
 		public DateTime datafine { get; set; }
 		public string titoloPuntov { get; set; }
 
@@ -82,7 +82,7 @@ namespace QuaraNix
 		public static void InsertPromo (Promozioni p)
 		{
 			Esegui ("INSERT OR REPLACE INTO PROMOZIONI (ID, IMMAGINE, ID_PUNTO_VENDITA, TESTO, TITOLO, DATA_INIZIO, DATA_FINE) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
-				p.ID, p.Immagine ?? "", p.numPDV, p.testo ?? "", p.titolo ?? "", p.datainzio.ToString (formato), p.datafine.ToString (formato));
+				p.ID, p.Immagine ?? "", p.numPDV, p.testo ?? "", p.titolo ?? "", p.datainizio.ToString (formato), p.datafine.ToString (formato));
 		}
 
 		/// <summary>
@@ -110,7 +110,7 @@ namespace QuaraNix
 			numPDV = Convert.ToInt32 (r ["ID_PUNTO_VENDITA"]);
 			testo = r ["TESTO"].ToString ();
 			titolo = r ["TITOLO"].ToString ();
-			datainzio = Convert.ToDateTime (r ["DATA_INIZIO"]);
+			datainizio = Convert.ToDateTime (r ["DATA_INIZIO"]);
 			datafine = Convert.ToDateTime (r ["DATA_FINE"]);
 			titoloPuntov = r ["TITOLO_PUNTO_VENDITA"].ToString ();
 		}
