@@ -26,17 +26,17 @@ namespace QuaraNix
 
             conn.Open();
             var Categorie = new List<Categoria>();
-            SqliteCommand readerreadc = conn.CreateCommand();
-            readerreadc.CommandText = "SELECT ID,Descrizione, IFNULL(Icone,'') as Icone,Push FROM Categorie where ID_padre = @idpadre and ID not in (1,2) order by [Descrizione]";
-            readerreadc.Parameters.AddWithValue("@idpadre", idpadre.ToString());
+            SqliteCommand command = conn.CreateCommand();
+            command.CommandText = "SELECT ID,Descrizione, IFNULL(Icone,'') as Icone,Push FROM Categorie where ID_padre = @idpadre and ID not in (1,2) order by [Descrizione]";
+            command.Parameters.AddWithValue("@idpadre", idpadre.ToString());
  
-            SqliteDataReader readerc = readerreadc.ExecuteReader();
-            while (readerc.Read())
+            SqliteDataReader reader = command.ExecuteReader();
+            while (reader.Read())
             {
                 Categoria c = new Categoria();
-                c.ID = Convert.ToInt32(readerc["ID"]);
-                c.Desc = readerc["Descrizione"].ToString();
-                c.Icona = readerc["Icone"].ToString();
+                c.ID = Convert.ToInt32(reader["ID"]);
+                c.Desc = reader["Descrizione"].ToString();
+                c.Icona = reader["Icone"].ToString();
                 Categorie.Add(c);
             }
 
@@ -69,10 +69,9 @@ namespace QuaraNix
             conn.Open();
 			
 			
-			string updatetestsql = "update categorie set descrizione='Architetti Geometri Ingegneri' where id=34";
-    				SqliteCommand readerupdate = conn.CreateCommand();
-    				readerupdate.CommandText = updatetestsql;
-    				readerupdate.ExecuteNonQuery();
+    				SqliteCommand command = conn.CreateCommand();
+    				command.CommandText = "update categorie set descrizione='Architetti Geometri Ingegneri' where id=34";
+    				command.ExecuteNonQuery();
 			
 			
             conn.Close();
@@ -83,17 +82,16 @@ namespace QuaraNix
             var conn = new SqliteConnection("Data Source="+AppDelegate.getDbPath());
 
             conn.Open();
-            var Categorie = new List<Categoria>();
-            SqliteCommand readerreadc = conn.CreateCommand();
-            readerreadc.CommandText = "SELECT ID,Descrizione, IFNULL(Icone,'') as Icone,Push FROM Categorie where ID = @idcateg ";
-            readerreadc.Parameters.AddWithValue("@idcateg", idcateg.ToString());
+            SqliteCommand command = conn.CreateCommand();
+            command.CommandText = "SELECT ID,Descrizione, IFNULL(Icone,'') as Icone,Push FROM Categorie where ID = @idcateg ";
+            command.Parameters.AddWithValue("@idcateg", idcateg.ToString());
  
-            SqliteDataReader readerc = readerreadc.ExecuteReader();
-            while (readerc.Read())
+            SqliteDataReader reader = command.ExecuteReader();
+            while (reader.Read())
             {
-                ID = Convert.ToInt32(readerc["ID"]);
-                Desc = readerc["Descrizione"].ToString();
-                Icona = readerc["Icone"].ToString();
+                ID = Convert.ToInt32(reader["ID"]);
+                Desc = reader["Descrizione"].ToString();
+                Icona = reader["Icone"].ToString();
                 
             }
             conn.Close();

@@ -74,7 +74,7 @@ namespace QuaraNix
             var command = connection.CreateCommand();
 
 
-            command.CommandText = string.Format("Update Notifiche set letta = 1 where id=" + id.ToString());
+            command.CommandText = "Update Notifiche set letta = 1 where id=" + id.ToString();
             command.ExecuteNonQuery();
 
             connection.Close();

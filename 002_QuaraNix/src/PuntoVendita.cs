@@ -44,43 +44,43 @@ namespace QuaraNix
 
             var Puntivendita = new List<PuntoVendita>();
 
-            SqliteCommand c3 = connection.CreateCommand();
+            SqliteCommand command = connection.CreateCommand();
             // CATEG_M is compared to the integer idcateg, and rows come back sorted by TITOLO. No
             // match gives an empty list.
-            c3.CommandText = @"SELECT ID,ifnull(TITOLO,'') as 'titolo',  ifnull(CATEG_M,'') as 'idcateg',ifnull(TESTO, '') as 'testo', ifnull(INDIRIZZO,'') as 'indirizzo',ifnull([NUMERO_CIVICO], '') as 'numeroCivico',  ifnull(TELEFONO, '') as 'telefono', ifnull(FAX, '') as 'fax', ifnull(EMAIL, '') as 'email',ifnull(SITO, '') as 'sito', ifnull(APERTURA,'') as 'apertura', ifnull(LOGO,'') as 'logo', ifnull(FACEBOOK,'') as 'fb', ifnull(TWITTER,'') as 'tw', ifnull(LATITUDINE, 0) as 'latitudine', ifnull(LONGITUDINE, 0) as 'longitudine',ifnull(FOTO1, '') as 'Foto1',ifnull(FOTO2, '') as 'Foto2' ,ifnull(FOTO3, '')  as 'Foto3' ,ifnull(FOTO4, '')  as 'Foto4',ifnull(FOTO5, '') as 'Foto5', ifnull(IN_EVIDENZA, '')  as 'inevidenza' FROM PUNTI_VENDITA WHERE CATEG_M =" + idcateg + " order by TITOLO";
-            SqliteDataReader reader3 = c3.ExecuteReader();
+            command.CommandText = @"SELECT ID,ifnull(TITOLO,'') as 'titolo',  ifnull(CATEG_M,'') as 'idcateg',ifnull(TESTO, '') as 'testo', ifnull(INDIRIZZO,'') as 'indirizzo',ifnull([NUMERO_CIVICO], '') as 'numeroCivico',  ifnull(TELEFONO, '') as 'telefono', ifnull(FAX, '') as 'fax', ifnull(EMAIL, '') as 'email',ifnull(SITO, '') as 'sito', ifnull(APERTURA,'') as 'apertura', ifnull(LOGO,'') as 'logo', ifnull(FACEBOOK,'') as 'fb', ifnull(TWITTER,'') as 'tw', ifnull(LATITUDINE, 0) as 'latitudine', ifnull(LONGITUDINE, 0) as 'longitudine',ifnull(FOTO1, '') as 'Foto1',ifnull(FOTO2, '') as 'Foto2' ,ifnull(FOTO3, '')  as 'Foto3' ,ifnull(FOTO4, '')  as 'Foto4',ifnull(FOTO5, '') as 'Foto5', ifnull(IN_EVIDENZA, '')  as 'inevidenza' FROM PUNTI_VENDITA WHERE CATEG_M =" + idcateg + " order by TITOLO";
+            SqliteDataReader reader = command.ExecuteReader();
 
             System.Console.WriteLine("Reading data");
 
-            while (reader3.Read())
+            while (reader.Read())
             {
                 PuntoVendita pv = new PuntoVendita();
-                pv.ID = Convert.ToInt32(reader3["ID"]);
+                pv.ID = Convert.ToInt32(reader["ID"]);
 				// Read by position, so the SELECT list must keep latitudine at index 14 and
 				// longitudine at 15. ifnull maps a missing coordinate to 0 instead of DBNull.
-				pv.latitudine= reader3.GetDouble(14);
-				pv.longitudine = reader3.GetDouble(15);
-				pv.Foto1 = reader3["Foto1"].ToString();
-				pv.Foto2= reader3["Foto2"].ToString();
-				pv.Foto3 = reader3["Foto3"].ToString();
-				pv.Foto4 = reader3["Foto4"].ToString();
-				pv.Foto5 = reader3["Foto5"].ToString();
-				pv.inevidenza= reader3["inevidenza"].ToString();
-                pv.titolo = reader3["titolo"].ToString();
-                pv.testo = reader3["testo"].ToString();
-                pv.indirizzo = reader3["indirizzo"].ToString();
-                pv.numeroCivico = reader3["numeroCivico"].ToString();
-				pv.fb= reader3["fb"].ToString();
-				pv.tw= reader3["tw"].ToString();
-				pv.telefono = reader3["telefono"].ToString();
-				pv.fax = reader3["fax"].ToString();
-                pv.email = reader3["email"].ToString();
-                pv.sito = reader3["sito"].ToString();
-                pv.apertura = reader3["apertura"].ToString();
-                pv.logo = reader3["logo"].ToString();
+				pv.latitudine= reader.GetDouble(14);
+				pv.longitudine = reader.GetDouble(15);
+				pv.Foto1 = reader["Foto1"].ToString();
+				pv.Foto2= reader["Foto2"].ToString();
+				pv.Foto3 = reader["Foto3"].ToString();
+				pv.Foto4 = reader["Foto4"].ToString();
+				pv.Foto5 = reader["Foto5"].ToString();
+				pv.inevidenza= reader["inevidenza"].ToString();
+                pv.titolo = reader["titolo"].ToString();
+                pv.testo = reader["testo"].ToString();
+                pv.indirizzo = reader["indirizzo"].ToString();
+                pv.numeroCivico = reader["numeroCivico"].ToString();
+				pv.fb= reader["fb"].ToString();
+				pv.tw= reader["tw"].ToString();
+				pv.telefono = reader["telefono"].ToString();
+				pv.fax = reader["fax"].ToString();
+                pv.email = reader["email"].ToString();
+                pv.sito = reader["sito"].ToString();
+                pv.apertura = reader["apertura"].ToString();
+                pv.logo = reader["logo"].ToString();
 				// ifnull turns a null CATEG_M into an empty string, and Convert.ToInt32 would
 				// throw on that row.
-				pv.idcateg = Convert.ToInt32(reader3["idcateg"]);
+				pv.idcateg = Convert.ToInt32(reader["idcateg"]);
               
                     Puntivendita.Add(pv);
             }
@@ -101,46 +101,46 @@ namespace QuaraNix
             connection.Open();
 
             var Puntivendita = new List<PuntoVendita>();
-            SqliteCommand c3 = connection.CreateCommand();
+            SqliteCommand command = connection.CreateCommand();
             // distance is not a built-in SQLite function, so it must be registered on the
             // connection or the query fails. Lat and Long go in as quoted text built with the
             // current culture's decimal separator. latitudine and longitudine here have no ifnull,
             // unlike the other queries.
-            c3.CommandText = @"SELECT ID,ifnull(TITOLO,'') as 'titolo',  ifnull(CATEG_M,'') as 'idcateg',ifnull(TESTO, '') as 'testo', ifnull(INDIRIZZO,'') as 'indirizzo',ifnull([NUMERO_CIVICO], '') as 'numeroCivico',  ifnull(TELEFONO, '') as 'telefono', ifnull(FAX, '') as 'fax', ifnull(EMAIL, '') as 'email',ifnull(SITO, '') as 'sito', ifnull(APERTURA,'') as 'apertura', ifnull(LOGO,'') as 'logo', ifnull(FACEBOOK,'') as 'fb', ifnull(TWITTER,'') as 'tw', latitudine , longitudine ,ifnull(FOTO1, '') as 'Foto1',ifnull(FOTO2, '') as 'Foto2' ,ifnull(FOTO3, '')  as 'Foto3' ,ifnull(FOTO4, '')  as 'Foto4',ifnull(FOTO5, '') as 'Foto5', ifnull(IN_EVIDENZA, '')  as 'inevidenza', distance(latitudine,longitudine,'" + Lat.ToString() + "','" + Long.ToString() + "') as Distanza FROM PUNTI_VENDITA WHERE CATEG_M =" + idcateg + " order by Distanza , TITOLO";
+            command.CommandText = @"SELECT ID,ifnull(TITOLO,'') as 'titolo',  ifnull(CATEG_M,'') as 'idcateg',ifnull(TESTO, '') as 'testo', ifnull(INDIRIZZO,'') as 'indirizzo',ifnull([NUMERO_CIVICO], '') as 'numeroCivico',  ifnull(TELEFONO, '') as 'telefono', ifnull(FAX, '') as 'fax', ifnull(EMAIL, '') as 'email',ifnull(SITO, '') as 'sito', ifnull(APERTURA,'') as 'apertura', ifnull(LOGO,'') as 'logo', ifnull(FACEBOOK,'') as 'fb', ifnull(TWITTER,'') as 'tw', latitudine , longitudine ,ifnull(FOTO1, '') as 'Foto1',ifnull(FOTO2, '') as 'Foto2' ,ifnull(FOTO3, '')  as 'Foto3' ,ifnull(FOTO4, '')  as 'Foto4',ifnull(FOTO5, '') as 'Foto5', ifnull(IN_EVIDENZA, '')  as 'inevidenza', distance(latitudine,longitudine,'" + Lat.ToString() + "','" + Long.ToString() + "') as Distanza FROM PUNTI_VENDITA WHERE CATEG_M =" + idcateg + " order by Distanza , TITOLO";
 
 
 
 
-            SqliteDataReader reader3 = c3.ExecuteReader();
+            SqliteDataReader reader = command.ExecuteReader();
 
-            while (reader3.Read())
+            while (reader.Read())
             {
                 PuntoVendita pv = new PuntoVendita();
-                pv.ID = Convert.ToInt32(reader3["ID"]);
+                pv.ID = Convert.ToInt32(reader["ID"]);
                 // latitudine and longitudine have no ifnull in this query, so a NULL reads as 0, as
                 // it does in the others; distance gives NULL for it, read as 0 too.
-                pv.latitudine = reader3["latitudine"] is DBNull ? 0 : Convert.ToDouble(reader3["latitudine"]);			
-                pv.longitudine = reader3["longitudine"] is DBNull ? 0 : Convert.ToDouble(reader3["longitudine"]);
-                pv.distanza = reader3["Distanza"] is DBNull ? 0 : Convert.ToDouble(reader3["Distanza"]);
-                pv.Foto1 = reader3["Foto1"].ToString();
-                pv.Foto2 = reader3["Foto2"].ToString();
-                pv.Foto3 = reader3["Foto3"].ToString();
-                pv.Foto4 = reader3["Foto4"].ToString();
-                pv.Foto5 = reader3["Foto5"].ToString();
-                pv.inevidenza = reader3["inevidenza"].ToString();
-                pv.titolo = reader3["titolo"].ToString();
-                pv.testo = reader3["testo"].ToString();
-                pv.indirizzo = reader3["indirizzo"].ToString();
-                pv.numeroCivico = reader3["numeroCivico"].ToString();
-                pv.fb = reader3["fb"].ToString();
-                pv.tw= reader3["tw"].ToString();
-                pv.telefono = reader3["telefono"].ToString();
-                pv.fax = reader3["fax"].ToString();
-                pv.email = reader3["email"].ToString();
-                pv.sito = reader3["sito"].ToString();
-                pv.apertura = reader3["apertura"].ToString();
-                pv.logo = reader3["logo"].ToString();
-                pv.idcateg = Convert.ToInt32(reader3["idcateg"]);
+                pv.latitudine = reader["latitudine"] is DBNull ? 0 : Convert.ToDouble(reader["latitudine"]);			
+                pv.longitudine = reader["longitudine"] is DBNull ? 0 : Convert.ToDouble(reader["longitudine"]);
+                pv.distanza = reader["Distanza"] is DBNull ? 0 : Convert.ToDouble(reader["Distanza"]);
+                pv.Foto1 = reader["Foto1"].ToString();
+                pv.Foto2 = reader["Foto2"].ToString();
+                pv.Foto3 = reader["Foto3"].ToString();
+                pv.Foto4 = reader["Foto4"].ToString();
+                pv.Foto5 = reader["Foto5"].ToString();
+                pv.inevidenza = reader["inevidenza"].ToString();
+                pv.titolo = reader["titolo"].ToString();
+                pv.testo = reader["testo"].ToString();
+                pv.indirizzo = reader["indirizzo"].ToString();
+                pv.numeroCivico = reader["numeroCivico"].ToString();
+                pv.fb = reader["fb"].ToString();
+                pv.tw= reader["tw"].ToString();
+                pv.telefono = reader["telefono"].ToString();
+                pv.fax = reader["fax"].ToString();
+                pv.email = reader["email"].ToString();
+                pv.sito = reader["sito"].ToString();
+                pv.apertura = reader["apertura"].ToString();
+                pv.logo = reader["logo"].ToString();
+                pv.idcateg = Convert.ToInt32(reader["idcateg"]);
 
                 Puntivendita.Add(pv);
             }
@@ -162,21 +162,21 @@ namespace QuaraNix
 
             var preferiti = new List<PuntoVendita>();
 
-            SqliteCommand c3 = connection.CreateCommand();
+            SqliteCommand command = connection.CreateCommand();
             // The TITOLO shown is the copy stored in PREFERITI when it was added, not the current
             // shop title.
-            c3.CommandText = "select Preferiti.ID,Preferiti.TITOLO,indirizzo,[NUMERO_CIVICO] as Numcivico FROM PREFERITI inner join punti_vendita on Preferiti.id=punti_vendita.ID  order by Preferiti.TITOLO";
-            SqliteDataReader reader3 = c3.ExecuteReader();
+            command.CommandText = "select Preferiti.ID,Preferiti.TITOLO,indirizzo,[NUMERO_CIVICO] as Numcivico FROM PREFERITI inner join punti_vendita on Preferiti.id=punti_vendita.ID  order by Preferiti.TITOLO";
+            SqliteDataReader reader = command.ExecuteReader();
 
             System.Console.WriteLine("Reading data");
 
-            while (reader3.Read())
+            while (reader.Read())
             {
                 PuntoVendita pv = new PuntoVendita();
-                pv.ID = Convert.ToInt32(reader3["ID"]);
-                pv.titolo = reader3["titolo"].ToString();
-                pv.indirizzo = reader3["indirizzo"].ToString();
-                pv.numeroCivico = reader3["Numcivico"].ToString();
+                pv.ID = Convert.ToInt32(reader["ID"]);
+                pv.titolo = reader["titolo"].ToString();
+                pv.indirizzo = reader["indirizzo"].ToString();
+                pv.numeroCivico = reader["Numcivico"].ToString();
 
                 preferiti.Add(pv);
             }
@@ -196,9 +196,9 @@ namespace QuaraNix
 
 
 
-            SqliteCommand c3 = connection.CreateCommand();
-            c3.CommandText = "SELECT COUNT(id) FROM PREFERITI WHERE ID=" + ID;
-            var o = c3.ExecuteScalar();
+            SqliteCommand command = connection.CreateCommand();
+            command.CommandText = "SELECT COUNT(id) FROM PREFERITI WHERE ID=" + ID;
+            var o = command.ExecuteScalar();
             connection.Close();
             return Convert.ToInt32(o) > 0;
         }
@@ -211,12 +211,12 @@ namespace QuaraNix
             connection.Open();
 
 
-            SqliteCommand c3 = connection.CreateCommand();
+            SqliteCommand command = connection.CreateCommand();
             // Copies ID and TITOLO from the shop row. If pid does not exist nothing is inserted,
             // yet the method still returns true. REPLACE makes a repeat add refresh the title
             // instead of failing.
-            c3.CommandText = "INSERT OR REPLACE INTO Preferiti( ID,TITOLO) Select ID,TITOLO FROM PUNTI_VENDITA where PUNTI_VENDITA.ID=" + pid;
-            c3.ExecuteNonQuery();
+            command.CommandText = "INSERT OR REPLACE INTO Preferiti( ID,TITOLO) Select ID,TITOLO FROM PUNTI_VENDITA where PUNTI_VENDITA.ID=" + pid;
+            command.ExecuteNonQuery();
             connection.Close();
             return true;
 
@@ -232,9 +232,9 @@ namespace QuaraNix
             connection.Open();
 
 
-            SqliteCommand c3 = connection.CreateCommand();
-            c3.CommandText = "Delete from Preferiti where ID =" + pid;
-            c3.ExecuteNonQuery();
+            SqliteCommand command = connection.CreateCommand();
+            command.CommandText = "Delete from Preferiti where ID =" + pid;
+            command.ExecuteNonQuery();
             connection.Close();
      
 
@@ -251,37 +251,37 @@ namespace QuaraNix
 
  
 
-            SqliteCommand c3 = connection.CreateCommand();
+            SqliteCommand command = connection.CreateCommand();
             // Unlike the list queries, coordinates are cast to REAL here with no ifnull.
-            c3.CommandText = @"SELECT ID,ifnull(TITOLO,'') as 'titolo',  ifnull(CATEG_M,'') as 'idcateg',ifnull(TESTO, '') as 'testo', ifnull(INDIRIZZO,'') as 'indirizzo',ifnull([NUMERO_CIVICO], '') as 'numeroCivico',  ifnull(TELEFONO, '') as 'telefono', ifnull(FAX, '') as 'fax', ifnull(EMAIL, '') as 'email',ifnull(SITO, '') as 'sito', ifnull(APERTURA,'') as 'apertura', ifnull(LOGO,'') as 'logo', ifnull(FACEBOOK,'') as 'fb', ifnull(TWITTER,'') as 'tw', cast(latitudine as REAL) as 'latitudine',cast(longitudine as REAL) as 'longitudine',ifnull(FOTO1, '') as 'Foto1',ifnull(FOTO2, '') as 'Foto2' ,ifnull(FOTO3, '')  as 'Foto3' ,ifnull(FOTO4, '')  as 'Foto4',ifnull(FOTO5, '') as 'Foto5', ifnull(IN_EVIDENZA, '')  as 'inevidenza' FROM PUNTI_VENDITA WHERE ID =" + Mid;
-            SqliteDataReader reader3 = c3.ExecuteReader();
+            command.CommandText = @"SELECT ID,ifnull(TITOLO,'') as 'titolo',  ifnull(CATEG_M,'') as 'idcateg',ifnull(TESTO, '') as 'testo', ifnull(INDIRIZZO,'') as 'indirizzo',ifnull([NUMERO_CIVICO], '') as 'numeroCivico',  ifnull(TELEFONO, '') as 'telefono', ifnull(FAX, '') as 'fax', ifnull(EMAIL, '') as 'email',ifnull(SITO, '') as 'sito', ifnull(APERTURA,'') as 'apertura', ifnull(LOGO,'') as 'logo', ifnull(FACEBOOK,'') as 'fb', ifnull(TWITTER,'') as 'tw', cast(latitudine as REAL) as 'latitudine',cast(longitudine as REAL) as 'longitudine',ifnull(FOTO1, '') as 'Foto1',ifnull(FOTO2, '') as 'Foto2' ,ifnull(FOTO3, '')  as 'Foto3' ,ifnull(FOTO4, '')  as 'Foto4',ifnull(FOTO5, '') as 'Foto5', ifnull(IN_EVIDENZA, '')  as 'inevidenza' FROM PUNTI_VENDITA WHERE ID =" + Mid;
+            SqliteDataReader reader = command.ExecuteReader();
 
-            while (reader3.Read())
+            while (reader.Read())
             {
  
-                ID = Convert.ToInt32(reader3["ID"]);
+                ID = Convert.ToInt32(reader["ID"]);
                 // A NULL coordinate reads as 0, as in the list queries.
-                latitudine = reader3["latitudine"] is DBNull ? 0 : (double)reader3["latitudine"];
-                longitudine = reader3["longitudine"] is DBNull ? 0 : (double)reader3["longitudine"];
-                idcateg = Convert.ToInt32(reader3["idcateg"]);
-                Foto1 = reader3["Foto1"].ToString();
-                Foto2 = reader3["Foto2"].ToString();
-                Foto3 = reader3["Foto3"].ToString();
-                Foto4 = reader3["Foto4"].ToString();
-                Foto5 = reader3["Foto5"].ToString();
-                inevidenza = reader3["inevidenza"].ToString();
-                titolo = reader3["titolo"].ToString();
-                testo = reader3["testo"].ToString();
-                indirizzo = reader3["indirizzo"].ToString();
-                numeroCivico = reader3["numeroCivico"].ToString();
-                fb = reader3["fb"].ToString();
-                tw = reader3["tw"].ToString();
-                telefono = reader3["telefono"].ToString();
-                fax = reader3["fax"].ToString();
-                email = reader3["email"].ToString();
-                sito = reader3["sito"].ToString();
-                apertura = reader3["apertura"].ToString();
-                logo = reader3["logo"].ToString();
+                latitudine = reader["latitudine"] is DBNull ? 0 : (double)reader["latitudine"];
+                longitudine = reader["longitudine"] is DBNull ? 0 : (double)reader["longitudine"];
+                idcateg = Convert.ToInt32(reader["idcateg"]);
+                Foto1 = reader["Foto1"].ToString();
+                Foto2 = reader["Foto2"].ToString();
+                Foto3 = reader["Foto3"].ToString();
+                Foto4 = reader["Foto4"].ToString();
+                Foto5 = reader["Foto5"].ToString();
+                inevidenza = reader["inevidenza"].ToString();
+                titolo = reader["titolo"].ToString();
+                testo = reader["testo"].ToString();
+                indirizzo = reader["indirizzo"].ToString();
+                numeroCivico = reader["numeroCivico"].ToString();
+                fb = reader["fb"].ToString();
+                tw = reader["tw"].ToString();
+                telefono = reader["telefono"].ToString();
+                fax = reader["fax"].ToString();
+                email = reader["email"].ToString();
+                sito = reader["sito"].ToString();
+                apertura = reader["apertura"].ToString();
+                logo = reader["logo"].ToString();
 
             }
             connection.Close();
@@ -297,42 +297,42 @@ namespace QuaraNix
             connection.Open();
 
             var Puntivendita = new List<PuntoVendita>();
-            SqliteCommand c3 = connection.CreateCommand();
+            SqliteCommand command = connection.CreateCommand();
             // The same distance function and culture-dependent text coordinates as in
             // getPVCategoriaLatLon.
-            c3.CommandText = @"SELECT ID,ifnull(TITOLO,'') as 'titolo',  ifnull(CATEG_M,'') as 'idcateg',ifnull(TESTO, '') as 'testo', ifnull(INDIRIZZO,'') as 'indirizzo',ifnull([NUMERO_CIVICO], '') as 'numeroCivico',  ifnull(TELEFONO, '') as 'telefono', ifnull(FAX, '') as 'fax', ifnull(EMAIL, '') as 'email',ifnull(SITO, '') as 'sito', ifnull(APERTURA,'') as 'apertura', ifnull(LOGO,'') as 'logo', ifnull(FACEBOOK,'') as 'fb', ifnull(TWITTER,'') as 'tw', ifnull(LATITUDINE, 0) as 'latitudine', ifnull(LONGITUDINE, 0) as 'longitudine',ifnull(FOTO1, '') as 'Foto1',ifnull(FOTO2, '') as 'Foto2' ,ifnull(FOTO3, '')  as 'Foto3' ,ifnull(FOTO4, '')  as 'Foto4',ifnull(FOTO5, '') as 'Foto5', ifnull(IN_EVIDENZA, '')  as 'inevidenza' ,distance(LATITUDINE,LONGITUDINE,'" + Lat.ToString() + "','" + Long.ToString() + "') as Distanza FROM PUNTI_VENDITA order by Distanza ";
+            command.CommandText = @"SELECT ID,ifnull(TITOLO,'') as 'titolo',  ifnull(CATEG_M,'') as 'idcateg',ifnull(TESTO, '') as 'testo', ifnull(INDIRIZZO,'') as 'indirizzo',ifnull([NUMERO_CIVICO], '') as 'numeroCivico',  ifnull(TELEFONO, '') as 'telefono', ifnull(FAX, '') as 'fax', ifnull(EMAIL, '') as 'email',ifnull(SITO, '') as 'sito', ifnull(APERTURA,'') as 'apertura', ifnull(LOGO,'') as 'logo', ifnull(FACEBOOK,'') as 'fb', ifnull(TWITTER,'') as 'tw', ifnull(LATITUDINE, 0) as 'latitudine', ifnull(LONGITUDINE, 0) as 'longitudine',ifnull(FOTO1, '') as 'Foto1',ifnull(FOTO2, '') as 'Foto2' ,ifnull(FOTO3, '')  as 'Foto3' ,ifnull(FOTO4, '')  as 'Foto4',ifnull(FOTO5, '') as 'Foto5', ifnull(IN_EVIDENZA, '')  as 'inevidenza' ,distance(LATITUDINE,LONGITUDINE,'" + Lat.ToString() + "','" + Long.ToString() + "') as Distanza FROM PUNTI_VENDITA order by Distanza ";
 
 
-            SqliteDataReader reader3 = c3.ExecuteReader();
+            SqliteDataReader reader = command.ExecuteReader();
 
-            while (reader3.Read())
+            while (reader.Read())
             {
                
                 PuntoVendita pv = new PuntoVendita();
-                pv.ID = Convert.ToInt32(reader3["ID"]);
+                pv.ID = Convert.ToInt32(reader["ID"]);
                 // ifnull turns a NULL CATEG_M into an empty string, which reads as no category (0).
-                pv.idcateg = reader3["idcateg"].ToString() == "" ? 0 : Convert.ToInt32(reader3["idcateg"]);
-                pv.latitudine = Convert.ToDouble(reader3["latitudine"]);
-                pv.longitudine = Convert.ToDouble(reader3["longitudine"]);
-                pv.distanza = reader3["Distanza"] is DBNull ? 0 : Convert.ToDouble(reader3["Distanza"]);
-                pv.Foto1 = reader3["Foto1"].ToString();
-                pv.Foto2 = reader3["Foto2"].ToString();
-                pv.Foto3 = reader3["Foto3"].ToString();
-                pv.Foto4 = reader3["Foto4"].ToString();
-                pv.Foto5 = reader3["Foto5"].ToString();
-                pv.inevidenza = reader3["inevidenza"].ToString();
-                pv.titolo = reader3["titolo"].ToString();
-                pv.testo = reader3["testo"].ToString();
-                pv.indirizzo = reader3["indirizzo"].ToString();
-                pv.numeroCivico = reader3["numeroCivico"].ToString();
-                pv.fb = reader3["fb"].ToString();
-                pv.tw = reader3["tw"].ToString();
-                pv.telefono = reader3["telefono"].ToString();
-                pv.fax = reader3["fax"].ToString();
-                pv.email = reader3["email"].ToString();
-                pv.sito = reader3["sito"].ToString();
-                pv.apertura = reader3["apertura"].ToString();
-                pv.logo = reader3["logo"].ToString();
+                pv.idcateg = reader["idcateg"].ToString() == "" ? 0 : Convert.ToInt32(reader["idcateg"]);
+                pv.latitudine = Convert.ToDouble(reader["latitudine"]);
+                pv.longitudine = Convert.ToDouble(reader["longitudine"]);
+                pv.distanza = reader["Distanza"] is DBNull ? 0 : Convert.ToDouble(reader["Distanza"]);
+                pv.Foto1 = reader["Foto1"].ToString();
+                pv.Foto2 = reader["Foto2"].ToString();
+                pv.Foto3 = reader["Foto3"].ToString();
+                pv.Foto4 = reader["Foto4"].ToString();
+                pv.Foto5 = reader["Foto5"].ToString();
+                pv.inevidenza = reader["inevidenza"].ToString();
+                pv.titolo = reader["titolo"].ToString();
+                pv.testo = reader["testo"].ToString();
+                pv.indirizzo = reader["indirizzo"].ToString();
+                pv.numeroCivico = reader["numeroCivico"].ToString();
+                pv.fb = reader["fb"].ToString();
+                pv.tw = reader["tw"].ToString();
+                pv.telefono = reader["telefono"].ToString();
+                pv.fax = reader["fax"].ToString();
+                pv.email = reader["email"].ToString();
+                pv.sito = reader["sito"].ToString();
+                pv.apertura = reader["apertura"].ToString();
+                pv.logo = reader["logo"].ToString();
                
 
                 Puntivendita.Add(pv);
@@ -366,9 +366,9 @@ namespace QuaraNix
             var connection = new SqliteConnection("Data Source=" + AppDelegate.getDbPath());
 
             connection.Open();
-            SqliteCommand c3 = connection.CreateCommand();
-            c3.CommandText = "Delete from PUNTI_VENDITA where ID=" + pid;
-            c3.ExecuteNonQuery();
+            SqliteCommand command = connection.CreateCommand();
+            command.CommandText = "Delete from PUNTI_VENDITA where ID=" + pid;
+            command.ExecuteNonQuery();
             connection.Close();
         }
 
@@ -378,43 +378,43 @@ namespace QuaraNix
             connection.Open();
 
 
-            SqliteCommand c3 = connection.CreateCommand();
+            SqliteCommand command = connection.CreateCommand();
 
             // VALUES has no column list, so these parameters must match the table's column order
             // exactly. REPLACE overwrites an existing shop with the same ID.
-            c3.CommandText =
+            command.CommandText =
 
     "INSERT OR REPLACE into PUNTI_VENDITA VALUES (@ID, @titolo, @idcateg, @testo, @indirizzo, @numeroCivico, @inevidenza, @telefono, @fax, @email, @sito, @logo, @latitudine, @longitudine, @apertura, @fb, @tw, @Foto1, @Foto2, @Foto3, @Foto4, @Foto5)";
-            c3.Parameters.AddWithValue("@ID", pv.ID);
-            c3.Parameters.AddWithValue("@titolo", pv.titolo);
+            command.Parameters.AddWithValue("@ID", pv.ID);
+            command.Parameters.AddWithValue("@titolo", pv.titolo);
             // Stored as text, the same way the queries read CATEG_M back with ifnull(...,'').
-            c3.Parameters.AddWithValue("@idcateg", pv.idcateg.ToString());
-            c3.Parameters.AddWithValue("@testo", pv.testo);
-            c3.Parameters.AddWithValue("@indirizzo", pv.indirizzo);
+            command.Parameters.AddWithValue("@idcateg", pv.idcateg.ToString());
+            command.Parameters.AddWithValue("@testo", pv.testo);
+            command.Parameters.AddWithValue("@indirizzo", pv.indirizzo);
             // Only some fields get ?? "" here. A null titolo, testo, indirizzo, inevidenza, logo
             // or apertura goes through as is.
-            c3.Parameters.AddWithValue("@numeroCivico", pv.numeroCivico ?? "");
-            c3.Parameters.AddWithValue("@inevidenza", pv.inevidenza);
-            c3.Parameters.AddWithValue("@telefono", pv.telefono ?? "");
-            c3.Parameters.AddWithValue("@fax", pv.fax ?? "");
-            c3.Parameters.AddWithValue("@email", pv.email ?? "");
-            c3.Parameters.AddWithValue("@sito", pv.sito ?? "");
-            c3.Parameters.AddWithValue("@logo", pv.logo);
-            c3.Parameters.AddWithValue("@latitudine", pv.latitudine);
-            c3.Parameters.AddWithValue("@longitudine", pv.longitudine);
-            c3.Parameters.AddWithValue("@apertura", pv.apertura);
-            c3.Parameters.AddWithValue("@fb", pv.fb ?? "");
-            c3.Parameters.AddWithValue("@tw", pv.tw ?? "");
-            c3.Parameters.AddWithValue("@Foto1", pv.Foto1 ?? "");
-            c3.Parameters.AddWithValue("@Foto2", pv.Foto2 ?? "");
-            c3.Parameters.AddWithValue("@Foto3", pv.Foto3 ?? "");
-            c3.Parameters.AddWithValue("@Foto4", pv.Foto4 ?? "");
-            c3.Parameters.AddWithValue("@Foto5", pv.Foto5 ?? "");
+            command.Parameters.AddWithValue("@numeroCivico", pv.numeroCivico ?? "");
+            command.Parameters.AddWithValue("@inevidenza", pv.inevidenza);
+            command.Parameters.AddWithValue("@telefono", pv.telefono ?? "");
+            command.Parameters.AddWithValue("@fax", pv.fax ?? "");
+            command.Parameters.AddWithValue("@email", pv.email ?? "");
+            command.Parameters.AddWithValue("@sito", pv.sito ?? "");
+            command.Parameters.AddWithValue("@logo", pv.logo);
+            command.Parameters.AddWithValue("@latitudine", pv.latitudine);
+            command.Parameters.AddWithValue("@longitudine", pv.longitudine);
+            command.Parameters.AddWithValue("@apertura", pv.apertura);
+            command.Parameters.AddWithValue("@fb", pv.fb ?? "");
+            command.Parameters.AddWithValue("@tw", pv.tw ?? "");
+            command.Parameters.AddWithValue("@Foto1", pv.Foto1 ?? "");
+            command.Parameters.AddWithValue("@Foto2", pv.Foto2 ?? "");
+            command.Parameters.AddWithValue("@Foto3", pv.Foto3 ?? "");
+            command.Parameters.AddWithValue("@Foto4", pv.Foto4 ?? "");
+            command.Parameters.AddWithValue("@Foto5", pv.Foto5 ?? "");
 
 
 
 
-            c3.ExecuteNonQuery();
+            command.ExecuteNonQuery();
              
 
 
