@@ -1,7 +1,3 @@
-using Android.Gms.Plus.Model.People;
-using Java.Lang;
-using Java.Util;
-
 namespace Android.Gms.Plus.Model.People {
     /// <summary>
     /// Binds the Java nested type Person$Organizations; the third Register argument names the
